@@ -1,0 +1,168 @@
+using Fennevo.Plugin.Interface;
+using System;
+using System.Linq;
+
+namespace Fennevo.Plugin.Indicators
+{
+    /// <summary>
+    /// Oscillator over the typical price (High + Low + Close) / 3. Only MBand carries values; UBand
+    /// and LBand stay all zero.
+    /// </summary>
+    public class CCI : IIndicator
+    {
+        private int period = 14;
+        /// <summary>
+        /// ULevel and LLevel are the default alert lines at ±80. Calculate never reads them.
+        /// </summary>
+        private decimal ulevel = 80;
+        private decimal mlevel;
+        private decimal llevel = -80;
+
+        public string Code
+        {
+            get
+            {
+                return "CCI";
+            }
+        }
+
+        public string Name
+        {
+            get
+            {
+                return "Comodity Channel Index";
+            }
+        }
+
+        public Interface.Indicator.IndicatorType IndicatorType
+        {
+            get
+            {
+                return Interface.Indicator.IndicatorType.Oscilator;
+            }
+        }
+
+        public Interface.Indicator.DisplayMode DisplayMode
+        {
+            get
+            {
+                return Interface.Indicator.DisplayMode.Both;
+            }
+        }
+
+        public int Period
+        {
+            get
+            {
+                return period;
+            }
+
+            set
+            {
+                period = value;
+            }
+        }
+
+        public decimal ULevel
+        {
+            get
+            {
+                return ulevel;
+            }
+
+            set
+            {
+                ulevel = value;
+            }
+        }
+
+        public decimal MLevel
+        {
+            get
+            {
+                return mlevel;
+            }
+
+            set
+            {
+                mlevel = value;
+            }
+        }
+
+        public decimal LLevel
+        {
+            get
+            {
+                return llevel;
+            }
+
+            set
+            {
+                llevel = value;
+            }
+        }
+
+        public decimal[] High { get; set; }
+
+        public decimal[] Low { get; set; }
+
+        public decimal[] Open { get; set; }
+
+        public decimal[] Close { get; set; }
+        public decimal[] Volume { get; set; }
+
+        public decimal[] UBand { get; set; }
+
+        public decimal[] MBand { get; set; }
+
+        public decimal[] LBand { get; set; }
+
+        /// <summary>
+        /// High and Low must be non-null and at least as long as Close, or indexing throws. A null
+        /// Close leaves the outputs from the previous run untouched.
+        /// </summary>
+        public void Calculate()
+        {
+            if (Close != null)
+            {
+                UBand = new decimal[Close.Count()];
+                MBand = new decimal[Close.Count()];
+                LBand = new decimal[Close.Count()];
+                double[] avgClose = new double[Close.Count()];
+                double[] avg = new double[Close.Count()];
+                double[] stdev = new double[Close.Count()];
+                for (int i = 0; i < Close.Count(); i++)
+                {
+                    // Example: with High 12, Low 8 and Close 10, the typical price is 30 / 3 = 10.
+                    // The division is done in decimal before conversion to double.
+                    avgClose[i] = Convert.ToDouble((High[i] + Low[i] + Close[i]) / 3);
+                }
+                // Forward window over i to i+period-1. The last Period slots of every output stay
+                // 0.
+                for (int i = 0; i < Close.Count() - period; i++)
+                {
+                    double temp = 0;
+                    for (int j = 0; j < period; j++)
+                    {
+                        temp += avgClose[i + j];
+                    }
+                    avg[i] = temp / period;
+                }
+                double stemp = 0;
+                for (int i = 0; i < Close.Count() - period; i++)
+                {
+                    stemp = Math.Pow((Convert.ToDouble(Close[i]) - avg[i]), 2);
+                    // When Period is 1 the divisor is 0, which gives Infinity or NaN.
+                    stdev[i] = Math.Sqrt(stemp / (period - 1));
+                }
+                for (int i = 0; i < Close.Count() - period; i++)
+                {
+                    // A stdev of 0 makes this division non-finite. Convert.ToDecimal then throws
+                    // OverflowException.
+                    MBand[i] = Convert.ToDecimal((avgClose[i] - avg[i]) / (0.015 * stdev[i]));
+                }
+
+            }
+        }
+    }
+}
