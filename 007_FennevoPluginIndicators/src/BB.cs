@@ -39,7 +39,7 @@ namespace Fennevo.Plugin.Indicators
         {
             get
             {
-                return Interface.Indicator.IndicatorType.Overlay;
+                return Interface.Indicator.IndicatorType.Band;
             }
         }
 
@@ -47,7 +47,7 @@ namespace Fennevo.Plugin.Indicators
         {
             get
             {
-                return Interface.Indicator.DisplayMode.Separate;
+                return Interface.Indicator.DisplayMode.MainTriple;
             }
         }
 

@@ -38,7 +38,7 @@ namespace Fennevo.Plugin.Indicators
         {
             get
             {
-                return Interface.Indicator.IndicatorType.Oscilator;
+                return Interface.Indicator.IndicatorType.Oscillator;
             }
         }
 
@@ -46,7 +46,7 @@ namespace Fennevo.Plugin.Indicators
         {
             get
             {
-                return Interface.Indicator.DisplayMode.Both;
+                return Interface.Indicator.DisplayMode.SubLine;
             }
         }
 

@@ -38,7 +38,7 @@ namespace Fennevo.Plugin.Indicators
         {
             get
             {
-                return Interface.Indicator.IndicatorType.None;
+                return Interface.Indicator.IndicatorType.Trend;
             }
         }
 
@@ -46,7 +46,7 @@ namespace Fennevo.Plugin.Indicators
         {
             get
             {
-                return Interface.Indicator.DisplayMode.None;
+                return Interface.Indicator.DisplayMode.MainSpline;
             }
         }
 

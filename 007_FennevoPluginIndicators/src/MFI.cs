@@ -40,7 +40,7 @@ namespace Fennevo.Plugin.Indicators
         {
             get
             {
-                return Interface.Indicator.IndicatorType.Volume;
+                return Interface.Indicator.IndicatorType.Index;
             }
         }
 
@@ -48,7 +48,7 @@ namespace Fennevo.Plugin.Indicators
         {
             get
             {
-                return Interface.Indicator.DisplayMode.Virtical;
+                return Interface.Indicator.DisplayMode.SubTriple;
             }
         }
 

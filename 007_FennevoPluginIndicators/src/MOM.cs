@@ -4,8 +4,8 @@ using System.Linq;
 namespace Fennevo.Plugin.Indicators
 {
     /// <summary>
-    /// Declared as an oscillator with ±10 alert lines. The Calculate body averages Close over the
-    /// window into MBand.
+    /// Declared as an oscillator with ±10 alert lines. The Calculate body puts the momentum, the
+    /// difference from the close Period bars older, into MBand.
     /// </summary>
     public class MOM : IIndicator
     {
@@ -37,7 +37,7 @@ namespace Fennevo.Plugin.Indicators
         {
             get
             {
-                return Interface.Indicator.IndicatorType.Oscilator;
+                return Interface.Indicator.IndicatorType.Oscillator;
             }
         }
 
@@ -45,7 +45,7 @@ namespace Fennevo.Plugin.Indicators
         {
             get
             {
-                return Interface.Indicator.DisplayMode.Both;
+                return Interface.Indicator.DisplayMode.SubLine;
             }
         }
 
@@ -142,23 +142,18 @@ namespace Fennevo.Plugin.Indicators
         }
 
         /// <summary>
-        /// A null Close keeps the earlier outputs. A Period of 0 throws DivideByZeroException.
+        /// A null Close keeps the earlier outputs.
         /// </summary>
         public void Calculate()
         {
             if (Close != null)
             {
                 MBand = new decimal[Close.Count()];
-                // Forward window over i to i+period-1. The last Period slots stay 0.
+                // Compares bar i with bar i+period. The last Period slots stay 0.
                 for (int i = 0; i < Close.Count() - period; i++)
                 {
-                    decimal temp = 0;
-                    for (int j = 0; j < period; j++)
-                    {
-                        temp += Close[i + j];
-                    }
-                    // Example with period 2 and closes 4 and 6: the average is 5.
-                    MBand[i] = temp / period;
+                    // Example with period 2 and closes 6, 5, 4: the momentum at 0 is 2.
+                    MBand[i] = Close[i] - Close[i + period];
                 }
             }
         }

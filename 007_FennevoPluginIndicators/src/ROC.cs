@@ -37,7 +37,7 @@ namespace Fennevo.Plugin.Indicators
         {
             get
             {
-                return Interface.Indicator.IndicatorType.Oscilator;
+                return Interface.Indicator.IndicatorType.Oscillator;
             }
         }
 
@@ -45,7 +45,7 @@ namespace Fennevo.Plugin.Indicators
         {
             get
             {
-                return Interface.Indicator.DisplayMode.Both;
+                return Interface.Indicator.DisplayMode.SubLine;
             }
         }
 

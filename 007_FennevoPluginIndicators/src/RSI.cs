@@ -22,12 +22,12 @@ namespace Fennevo.Plugin.Indicators
         /// <summary>
         /// 指标类型
         /// </summary>
-        public Indicator.IndicatorType IndicatorType => Indicator.IndicatorType.Multi;
+        public Indicator.IndicatorType IndicatorType => Indicator.IndicatorType.Index;
 
         /// <summary>
         /// 显示模式
         /// </summary>
-        public Indicator.DisplayMode DisplayMode => Indicator.DisplayMode.Panel;
+        public Indicator.DisplayMode DisplayMode => Indicator.DisplayMode.SubTriple;
 
         /// <summary>
         /// 统计周期

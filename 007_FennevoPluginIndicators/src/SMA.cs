@@ -34,7 +34,7 @@ namespace Fennevo.Plugin.Indicators
         {
             get
             {
-                return Interface.Indicator.IndicatorType.None;
+                return Interface.Indicator.IndicatorType.Trend;
             }
         }
 
@@ -42,7 +42,7 @@ namespace Fennevo.Plugin.Indicators
         {
             get
             {
-                return Interface.Indicator.DisplayMode.None;
+                return Interface.Indicator.DisplayMode.MainSpline;
             }
         }
 

@@ -35,7 +35,7 @@ namespace Fennevo.Plugin.Indicators
         {
             get
             {
-                return Interface.Indicator.IndicatorType.Oscilator;
+                return Interface.Indicator.IndicatorType.Oscillator;
             }
         }
 
@@ -43,7 +43,7 @@ namespace Fennevo.Plugin.Indicators
         {
             get
             {
-                return Interface.Indicator.DisplayMode.Both;
+                return Interface.Indicator.DisplayMode.SubLine;
             }
         }
 

@@ -20,7 +20,7 @@ namespace Fennevo.Plugin.Indicators
         {
             get
             {
-                return "SMA";
+                return "WPR";
             }
         }
 
@@ -36,7 +36,7 @@ namespace Fennevo.Plugin.Indicators
         {
             get
             {
-                return Interface.Indicator.IndicatorType.Oscilator;
+                return Interface.Indicator.IndicatorType.Oscillator;
             }
         }
 
@@ -44,7 +44,7 @@ namespace Fennevo.Plugin.Indicators
         {
             get
             {
-                return Interface.Indicator.DisplayMode.Both;
+                return Interface.Indicator.DisplayMode.SubLine;
             }
         }
 
