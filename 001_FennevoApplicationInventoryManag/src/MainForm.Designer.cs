@@ -24,9 +24,6 @@ namespace Fennevo.Application.Inventory.Manager
     {
         #region Designer Code
 
-        // List of components
-        private System.ComponentModel.IContainer components = null;
-
         // Design-time code
         private void InitializeComponent()
         {
@@ -445,6 +442,7 @@ namespace Fennevo.Application.Inventory.Manager
             this.treeLocation.OptionsView.ShowPreview = true;
             this.treeLocation.OptionsView.ShowRowFooterSummary = true;
             this.treeLocation.PreviewFieldName = "Description";
+            this.treeLocation.RootValue = -1;
             this.treeLocation.Size = new System.Drawing.Size(268, 470);
             this.treeLocation.StateImageList = this.imageState;
             this.treeLocation.TabIndex = 0;

@@ -331,8 +331,8 @@ namespace Fennevo.Application.Inventory.Manager
 
         public void OpenFile(string filename)
         {
-            // A missing file does nothing and shows no message, and the data already loaded stays
-            // as it is.
+            // A missing file does nothing and shows no message. A file that is read replaces the
+            // data already loaded.
             if (System.IO.File.Exists(filename))
             {
                 try
@@ -342,6 +342,7 @@ namespace Fennevo.Application.Inventory.Manager
                     // external entities.
                     settings.DtdProcessing = System.Xml.DtdProcessing.Ignore;
                     settings.XmlResolver = null;
+                    inventoryData.Clear();
                     using (System.Xml.XmlReader reader = System.Xml.XmlReader.Create(inventoryFile, settings))
                     {
                         // Auto mode reads the schema stored in the file if there is one, otherwise

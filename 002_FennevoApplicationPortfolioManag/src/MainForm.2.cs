@@ -16,7 +16,7 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using Telvetia.Library.License;
 using Fennevo.Library.DataFeeder;
-using Fennevo.Library.DataFeeder.YahooFinance;
+using static Fennevo.Library.DataFeeder.YahooFinance;
 
 #endregion
 
@@ -436,6 +436,94 @@ namespace Fennevo.Application.Portfolio.Manager
 
         #endregion
 
+        #region (2) 新增曲线
+
+        /// <summary>
+        /// This draws one line over the price in the main pane, on the price axes. DeleteSpline
+        /// removes it again by the series name.
+        /// </summary>
+        private void AddSpline(string seriesName, string colName, string tableName)
+        {
+            // -=-=-=-=-=- Create Series -=-=-=-=-=-
+
+            chartCandleStick.Series.Add(new Series(seriesName, ViewType.Line));
+
+            // -=-=-=-=-=- Visible -=-=-=-=-=-
+
+            Series wSeries = chartCandleStick.Series[seriesName];
+            wSeries.DataSource = stockData.Tables[tableName];
+            wSeries.ArgumentScaleType = ScaleType.DateTime;
+            wSeries.ArgumentDataMember = "Date";
+            wSeries.ValueScaleType = ScaleType.Numerical;
+            wSeries.ValueDataMembers.AddRange(new[] {colName});
+
+            ((LineSeriesView) wSeries.View).LineMarkerOptions.Visible = false;
+
+            wSeries.Visible = true;
+        }
+
+        /// <summary>
+        /// This draws the three lines of a band over the price in the main pane, the upper one
+        /// dashed green and the lower one dashed red, as in the band AddPane.
+        /// </summary>
+        private void AddSpline(string seriesNameU, string seriesNameM, string seriesNameL,
+                               string colNameU, string colNameM, string colNameL,
+                               string tableName)
+        {
+            // -=-=-=-=-=- Create Series -=-=-=-=-=-
+
+            chartCandleStick.Series.Add(new Series(seriesNameU, ViewType.Line));
+
+            // -=-=-=-=-=- Visible -=-=-=-=-=-
+
+            Series wSeriesU = chartCandleStick.Series[seriesNameU];
+            wSeriesU.DataSource = stockData.Tables[tableName];
+            wSeriesU.ArgumentScaleType = ScaleType.DateTime;
+            wSeriesU.ArgumentDataMember = "Date";
+            wSeriesU.ValueScaleType = ScaleType.Numerical;
+            wSeriesU.ValueDataMembers.AddRange(new[] {colNameU});
+
+            ((LineSeriesView) wSeriesU.View).LineMarkerOptions.Visible = false;
+            ((LineSeriesView) wSeriesU.View).LineStyle.DashStyle = DashStyle.Dash;
+            ((LineSeriesView) wSeriesU.View).Color = Color.Green;
+
+            wSeriesU.Visible = true;
+
+            chartCandleStick.Series.Add(new Series(seriesNameM, ViewType.Line));
+
+            // -=-=-=-=-=- Visible -=-=-=-=-=-
+
+            Series wSeriesM = chartCandleStick.Series[seriesNameM];
+            wSeriesM.DataSource = stockData.Tables[tableName];
+            wSeriesM.ArgumentScaleType = ScaleType.DateTime;
+            wSeriesM.ArgumentDataMember = "Date";
+            wSeriesM.ValueScaleType = ScaleType.Numerical;
+            wSeriesM.ValueDataMembers.AddRange(new[] {colNameM});
+
+            ((LineSeriesView) wSeriesM.View).LineMarkerOptions.Visible = false;
+
+            wSeriesM.Visible = true;
+
+            chartCandleStick.Series.Add(new Series(seriesNameL, ViewType.Line));
+
+            // -=-=-=-=-=- Visible -=-=-=-=-=-
+
+            Series wSeriesL = chartCandleStick.Series[seriesNameL];
+            wSeriesL.DataSource = stockData.Tables[tableName];
+            wSeriesL.ArgumentScaleType = ScaleType.DateTime;
+            wSeriesL.ArgumentDataMember = "Date";
+            wSeriesL.ValueScaleType = ScaleType.Numerical;
+            wSeriesL.ValueDataMembers.AddRange(new[] {colNameL});
+
+            ((LineSeriesView) wSeriesL.View).LineMarkerOptions.Visible = false;
+            ((LineSeriesView) wSeriesL.View).LineStyle.DashStyle = DashStyle.Dash;
+            ((LineSeriesView) wSeriesL.View).Color = Color.Red;
+
+            wSeriesL.Visible = true;
+        }
+
+        #endregion
+
         #region (4) 删除格子
 
         /// <summary>
@@ -590,6 +678,42 @@ namespace Fennevo.Application.Portfolio.Manager
             // This expects a series named Position to exist. The lookup returns null otherwise.
             Series wSeriesTradingPosition = chartCandleStick.Series["Position"];
             wSeriesTradingPosition.Visible = false;
+        }
+
+        /// <summary>
+        /// This shows the summed Position column as bars on a shadow axis named Position, which
+        /// RemoveTradingPosition takes off again. The old series and axis are replaced each time.
+        /// </summary>
+        private void DisplayTradingPosition(string tableName)
+        {
+            RemoveTradingPosition();
+
+            XYDiagram wDiagram = (XYDiagram) chartCandleStick.Diagram;
+
+            // -=-=-=-=-=- Create Shadow Axis -=-=-=-=-=-
+
+            var wSecondaryAxisY = new SecondaryAxisY("Position");
+            wDiagram.SecondaryAxesY.Add(wSecondaryAxisY);
+            wSecondaryAxisY.Visible = true;
+
+            // -=-=-=-=-=- Create Series -=-=-=-=-=-
+
+            chartCandleStick.Series.Add(new Series("Position", ViewType.Bar));
+
+            // -=-=-=-=-=- Visible -=-=-=-=-=-
+
+            Series wSeries = chartCandleStick.Series["Position"];
+            wSeries.DataSource = stockData.Tables[tableName];
+            wSeries.ArgumentScaleType = ScaleType.DateTime;
+            wSeries.ArgumentDataMember = "Date";
+            wSeries.ValueScaleType = ScaleType.Numerical;
+            wSeries.ValueDataMembers.AddRange(new[] {"Position"});
+            wSeries.LabelsVisibility = DefaultBoolean.True;
+
+            ((SideBySideBarSeriesView) wSeries.View).Shadow.Visible = true;
+            ((SideBySideBarSeriesView) wSeries.View).AxisY = wSecondaryAxisY;
+
+            wSeries.Visible = true;
         }
 
         private void RemoveTradingPosition()

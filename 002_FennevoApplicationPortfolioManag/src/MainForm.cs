@@ -475,6 +475,7 @@ namespace Fennevo.Application.Portfolio.Manager
                 backgroundDownloader.ReportProgress(0);
 
                 YahooFinance yahoo = new YahooFinance();
+                yahoo.BaseAddress = Properties.Settings.Default.YahooAddress;
                 Uri url = yahoo.GetHistoricalQuotesURL(symbol, fromDate, toDate, interval);
                 // The interval's name is also the table name. StockData therefore needs a table
                 // called "Daily", "Weekly" and "Monthly" for each interval that can be passed in.

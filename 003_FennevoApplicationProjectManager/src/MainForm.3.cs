@@ -10,7 +10,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Data;
-using Fennevo.Application.Project.Manager.Business;
 
 
 namespace Fennevo.Application.Project.Manager

@@ -7,15 +7,11 @@ namespace Fennevo.Application.Project.Manager
     using System.Drawing;
 
     using System.Windows.Forms;
-    using Fennevo.Application.Project.Manager.Classes.Controller;
-    using Fennevo.Application.Project.Manager.Classes.ErrorDump;
-    using Fennevo.Application.Project.Manager.Classes.Model;
     using DevExpress.Utils;
     using DevExpress.XtraBars;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Card;
-    using Fennevo.Application.Project.Manager.Classes.LicenseClasses;
     using DevExpress.XtraEditors;
 
     #endregion

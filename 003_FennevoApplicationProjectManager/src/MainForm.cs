@@ -5,12 +5,77 @@ using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.IO.Packaging;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace Fennevo.Application.Project.Manager
 {
     public partial class MainForm : Form
     {
+        private const int BUFFER_SIZE = 4096;
+
+        private string workingDir;
+        private string projectXml;
+        private string taskXml;
+
+        public MainForm()
+        {
+            InitializeComponent();
+        }
+
+        public static string GetSoftwareName()
+        {
+            // Reads the product name from the assembly attributes. If there is none, the result is
+            // an empty string.
+            object[] attributes = Assembly.GetExecutingAssembly().GetCustomAttributes(typeof(AssemblyProductAttribute), false);
+            if (attributes.Length == 0) return "";
+
+            string name = ((AssemblyProductAttribute)attributes[0]).Product;
+            string version = Assembly.GetExecutingAssembly().GetName().Version.ToString();
+
+            return String.Format("{0}{1}", name, version);
+        }
+
+        private void LoadSetting()
+        {
+            Properties.Settings.Default.Reload();
+        }
+
+        private void SaveSetting()
+        {
+            Properties.Settings.Default.Save();
+        }
+
+        private void SaveTasks()
+        {
+            DataTable table = projectData.Tables["Task"];
+            table.Clear();
+
+            foreach (C1.Win.C1GanttView.Task task in ganttTask.Tasks)
+            {
+                // A task without a name is a blank row of the Gantt, not a project task.
+                if (string.IsNullOrEmpty(task.Name))
+                {
+                    continue;
+                }
+
+                DataRow dataRow = table.NewRow();
+                dataRow["ID"] = task.ID;
+                dataRow["Name"] = task.Name;
+                dataRow["StartDate"] = (object)task.Start ?? DBNull.Value;
+                dataRow["EndDate"] = (object)task.Finish ?? DBNull.Value;
+                dataRow["Deadline"] = (object)task.Deadline ?? DBNull.Value;
+                dataRow["Progress"] = (object)task.PercentComplete ?? DBNull.Value;
+
+                foreach (string field in new string[] { "Budget", "Estimate", "Cost", "Importance", "Risk", "Status" })
+                {
+                    dataRow[field] = task.GetFieldValue(field) ?? DBNull.Value;
+                }
+
+                table.Rows.Add(dataRow);
+            }
+        }
+
         private void LoadResources()
         {
             try

@@ -30,56 +30,6 @@ namespace Fennevo.Application.StockAnalyzer
     public partial class MainForm : RibbonForm
     {
         /// <summary>
-        /// The active time interval used for candlestick chart and indicators
-        /// </summary>
-        private CommonInterval activeInterval;
-
-        /// <summary>
-        /// Chart line thickness for indicators
-        /// </summary>
-        private int lineThickness;
-
-        /// <summary>
-        /// Price up color
-        /// </summary>
-        private Color priceUpColor;
-
-        /// <summary>
-        /// Price down color
-        /// </summary>
-        private Color priceDownColor;
-
-        /// <summary>
-        /// Buy position color
-        /// </summary>
-        private Color buyPosColor;
-
-        /// <summary>
-        /// Sell position color
-        /// </summary>
-        private Color sellPosColor;
-
-        /// <summary>
-        /// Balance color
-        /// </summary>
-        private Color balanceColor;
-
-        /// <summary>
-        /// The Chart Control widget being used on this form
-        /// </summary>
-        private ChartControl chartControl;
-
-        /// <summary>
-        /// The Stock Data object being displayed on the chart
-        /// </summary>
-        private StockData stockData;
-
-        /// <summary>
-        /// The bar item toggles the show balance button
-        /// </summary>
-        private BarCheckItem iShowBalance;
-
-        /// <summary>
         /// Displays the balance chart in the chart control if exist, otherwise, adds a balance chart into the chart control.
         /// The balance chart is a time series line chart which tracks the cash balance of a trader.
         /// </summary>
@@ -213,6 +163,79 @@ namespace Fennevo.Application.StockAnalyzer
 
                 // FitScreen to include the range dataset into the current chart back ground view.
                 FitScreen(tableName);
+            }
+            catch (Exception exception)
+            {
+                MessageBox.Show(exception.Message);
+            }
+        }
+
+        /// <summary>
+        /// Display the main spline series on the chart control.
+        /// A main spline series is a time series line chart on main chart.
+        /// Display main spline creates a new line series and adds it to the chart control using the specification.
+        /// </summary>
+        /// <param name="seriesName">The name of the spline series</param>
+        /// <param name="tableName">The name of the datatable in the stock Data object</param>
+        /// <param name="colName">The name of the column in the datatable</param>
+        private void DisplayMainSpline(string seriesName, string tableName, string colName)
+        {
+            try
+            {
+                #region Adding indicator series to default diagram with default axes
+
+                // The line sits on the default diagram's primary axes, so RemoveMainSpline only
+                // has to remove the series itself.
+                chartControl.Series.Add(new DevExpress.XtraCharts.Series(seriesName, DevExpress.XtraCharts.ViewType.Line));
+                DevExpress.XtraCharts.Series lineSeries = chartControl.Series[seriesName];
+
+                lineSeries.DataSource = stockData.Tables[tableName];
+
+                // Specify data members to bind the line series
+                lineSeries.ArgumentScaleType = DevExpress.XtraCharts.ScaleType.DateTime;
+                lineSeries.ArgumentDataMember = "Date";
+                lineSeries.ValueScaleType = DevExpress.XtraCharts.ScaleType.Numerical;
+                lineSeries.ValueDataMembers.AddRange(new string[] { colName });
+                lineSeries.Visible = true;
+
+                // Hide markers
+                ((LineSeriesView)lineSeries.View).LineMarkerOptions.Visible = false;
+                ((LineSeriesView)lineSeries.View).LineStyle.Thickness = lineThickness;
+
+                #endregion
+
+                FitScreen(tableName);
+            }
+            catch (Exception exception)
+            {
+                MessageBox.Show(exception.Message);
+            }
+        }
+
+        /// <summary>
+        /// Display the main triple series on the chart control.
+        /// A main triple series is three time series line charts on main chart: the middle line, and the upper and lower bands dotted.
+        /// </summary>
+        /// <param name="seriesNameU">The name of the upper line series</param>
+        /// <param name="seriesNameM">The name of the middle line series</param>
+        /// <param name="seriesNameL">The name of the lower line series</param>
+        /// <param name="tableName">The name of the datatable in the stock Data object</param>
+        /// <param name="colNameU">The name of the upper column in the datatable</param>
+        /// <param name="colNameM">The name of the middle column in the datatable</param>
+        /// <param name="colNameL">The name of the lower column in the datatable</param>
+        private void DisplayMainTriple(string seriesNameU, string seriesNameM, string seriesNameL, string tableName, string colNameU, string colNameM, string colNameL)
+        {
+            try
+            {
+                DisplayMainSpline(seriesNameU, tableName, colNameU);
+                DisplayMainSpline(seriesNameM, tableName, colNameM);
+                DisplayMainSpline(seriesNameL, tableName, colNameL);
+
+                // Upper and lower bands are dotted in the price colours, as in the sub triple.
+                ((LineSeriesView)chartControl.Series[seriesNameU].View).Color = priceUpColor;
+                ((LineSeriesView)chartControl.Series[seriesNameU].View).LineStyle.DashStyle = DashStyle.Dot;
+                ((LineSeriesView)chartControl.Series[seriesNameL].View).Color = priceDownColor;
+                ((LineSeriesView)chartControl.Series[seriesNameL].View).LineStyle.DashStyle = DashStyle.Dot;
             }
             catch (Exception exception)
             {

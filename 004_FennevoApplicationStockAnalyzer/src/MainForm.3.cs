@@ -60,6 +60,8 @@ namespace Fennevo.Application.StockAnalyzer
             sellPosColor = Properties.Settings.Default.SellPosColor;
             volumeColor = Properties.Settings.Default.VolumeColor;
             balanceColor = Properties.Settings.Default.BalanceColor;
+            Yahoo.BaseAddress = Properties.Settings.Default.YahooAddress;
+            Google.BaseAddress = Properties.Settings.Default.GoogleAddress;
             
 
             // An empty setting means the default folder under the executable's directory. The
@@ -183,19 +185,19 @@ namespace Fennevo.Application.StockAnalyzer
                             // Enum.Parse when the indicator is applied.
                             switch (plugin.IndicatorType)
                             {
-                                case Indicator.IndicatorType.trend:
+                                case Indicator.IndicatorType.Trend:
                                     ParentID = 1;
-                                    Buy = Signal.BuyCondition.Up.ToString();
-                                    Sell = Signal.SellCondition.Down.ToString();
+                                    Buy = Signal.BuyCondition.TrendGoUp.ToString();
+                                    Sell = Signal.SellCondition.TrendGoDown.ToString();
                                     break;
                                 case Indicator.IndicatorType.Oscillator:
-                                    Buy = Signal.BuyCondition.LeftUpBelowLower.ToString();
-                                    Sell = Signal.SellCondition.LeftDownAboveUpper.ToString();
+                                    Buy = Signal.BuyCondition.OscCrossUpLLevel.ToString();
+                                    Sell = Signal.SellCondition.OscCrossDownULevel.ToString();
                                     ParentID = 2;
                                     break;
                                 case Indicator.IndicatorType.Band:
-                                    Buy = Signal.BuyCondition.EnterExceedUpper.ToString();
-                                    Sell = Signal.SellCondition.EnterBreakLower.ToString();
+                                    Buy = Signal.BuyCondition.PriceCrossUpUBand.ToString();
+                                    Sell = Signal.SellCondition.PriceCrossDownLBand.ToString();
                                     ParentID = 3;
                                     break;
                                 case Indicator.IndicatorType.Index:
@@ -334,6 +336,7 @@ namespace Fennevo.Application.StockAnalyzer
                 activeView = activeTable.DefaultView;
                 activeView.Sort = "Date DESC";
                 activeTable = activeView.ToTable();
+                activeTable.PrimaryKey = new DataColumn[] { activeTable.Columns["Date"] };
 
                 if (stockData.Tables.Contains(tblName))
                 {
@@ -364,14 +367,17 @@ namespace Fennevo.Application.StockAnalyzer
                 activeView = activeTable.DefaultView;
                 activeView.Sort = "Date DESC";
                 activeTable = activeView.ToTable();
+                activeTable.PrimaryKey = new DataColumn[] { activeTable.Columns["Date"] };
 
                 if (stockData.Tables.Contains(tblName))
                 {
                     // Merge matches rows by primary key. Rows without a key match are appended. If
                     // no table of this name exists yet, the fresh data is not stored at all.
                     stockData.Tables[tblName].Merge(activeTable);                   
+                    SortNewestFirst(tblName);
                 }
                 RefreshIndicators();
+                AutoTransactions();
             }
         }
 
@@ -422,6 +428,7 @@ namespace Fennevo.Application.StockAnalyzer
                 activeView = activeTable.DefaultView;
                 activeView.Sort = "Date DESC";
                 activeTable = activeView.ToTable();
+                activeTable.PrimaryKey = new DataColumn[] { activeTable.Columns["Date"] };
 
                 if (stockData.Tables.Contains(tblName))
                 {
@@ -452,12 +459,33 @@ namespace Fennevo.Application.StockAnalyzer
                 activeView = activeTable.DefaultView;
                 activeView.Sort = "Date DESC";
                 activeTable = activeView.ToTable();                
+                activeTable.PrimaryKey = new DataColumn[] { activeTable.Columns["Date"] };
                 
                 if (stockData.Tables.Contains(tblName))
                 {
                     stockData.Tables[tblName].Merge(activeTable); 
+                    SortNewestFirst(tblName);
                 }
                 RefreshIndicators();
+                AutoTransactions();
+            }
+        }
+
+        /// <summary>
+        /// Merge appends the rows of new dates after the oldest bar. The rows are put back newest
+        /// first, since every reader takes index 0 as the latest bar, and the new rows get a zero
+        /// Signal and Balance.
+        /// </summary>
+        private void SortNewestFirst(string tableName)
+        {
+            DataTable table = stockData.Tables[tableName];
+            object[][] items = table.Select("", "Date DESC").Select(r => r.ItemArray).ToArray();
+            table.Rows.Clear();
+            foreach (object[] item in items)
+            {
+                DataRow row = table.Rows.Add(item);
+                if (row["Signal"] == DBNull.Value) row["Signal"] = 0;
+                if (row["Balance"] == DBNull.Value) row["Balance"] = 0;
             }
         }
 
@@ -467,7 +495,7 @@ namespace Fennevo.Application.StockAnalyzer
             // call returns at once.
             if (InvokeRequired)
             {
-                BeginInvoke(new Delegate(() =>
+                BeginInvoke(new MethodInvoker(() =>
                 {
                     ApplyIndicator(e);
                 }));
@@ -511,7 +539,7 @@ namespace Fennevo.Application.StockAnalyzer
         {
             if (InvokeRequired)
             {
-                BeginInvoke(new Delegate(() =>
+                BeginInvoke(new MethodInvoker(() =>
                 {
                     RefreshIndicators();
                 }));
@@ -572,18 +600,17 @@ namespace Fennevo.Application.StockAnalyzer
             
             for (int i = 0; i < stockData.Tables["Transaction"].Rows.Count; i++)
             {
-                row = stockData.Tables["Transaction"].Rows[i];
+                DataRow trade = stockData.Tables["Transaction"].Rows[i];
                 int handle = viewTransaction.GetRowHandle(i);
 
                 // Only transactions for the symbol currently in the editor take part.
-                if (row["Symbol"].ToString() != iSymbol.EditValue.ToString()) continue;
+                if (trade["Symbol"].ToString() != iSymbol.EditValue.ToString()) continue;
 
-                if (row["SellDate"] != DBNull.Value)
+                // An open row is the position held: it is marked to market and is the row sold below.
+                if (trade["SellDate"] == DBNull.Value)
                 {
+                    row = trade;
                     buyExist = 1;
-                }
-                else
-                {
                     Decimal amount = Convert.ToDecimal(row["Amount"]);
                     Decimal buyPrice = Convert.ToDecimal(row["BuyPrice"]);
                     sellCtrl = Convert.ToDecimal(row["StopLoss"]);
@@ -682,13 +709,13 @@ namespace Fennevo.Application.StockAnalyzer
                     
                     switch (plugin.DisplayMode)
                     {
-                        case Indicator.DisplayMode.MainLine:
+                        case Indicator.DisplayMode.MainSpline:
                             AddColumn(tableName, strIndicator, plugin.MBand);
                             DisplayMainSpline(strIndName, tableName, strIndicator);
                             break;
                         case Indicator.DisplayMode.MainTriple:
                             AddColumn(tableName, strIndicator + "-U", strIndicator + "-M", strIndicator + "-L", plugin.UBand, plugin.MBand, plugin.LBand);
-                            DisplayMainTriple(strIndName + "-U", strIndName + "-M", strIndName + "-U", tableName, strIndicator + "-U", strIndicator + "-M", strIndicator + "-L");
+                            DisplayMainTriple(strIndName + "-U", strIndName + "-M", strIndName + "-L", tableName, strIndicator + "-U", strIndicator + "-M", strIndicator + "-L");
                             break;
                         // Three columns are stored, but only the upper and lower bands are charted
                         // as a range.
@@ -747,7 +774,7 @@ namespace Fennevo.Application.StockAnalyzer
                     // AddIndicator are not touched.
                     switch (plugin.DisplayMode)
                     {
-                        case Indicator.DisplayMode.MainLine:
+                        case Indicator.DisplayMode.MainSpline:
                             UpdateColumn(tableName, strIndicator, plugin.MBand);
                             break;
                         case Indicator.DisplayMode.MainTriple:
@@ -792,12 +819,12 @@ namespace Fennevo.Application.StockAnalyzer
                 {                    
                     switch (plugin.DisplayMode)
                     {
-                        case Indicator.DisplayMode.MainLine:
+                        case Indicator.DisplayMode.MainSpline:
                             RemoveMainSpline(strIndName);                            
                             RemoveColumn(tableName, strIndicator);
                             break;
                         case Indicator.DisplayMode.MainTriple:
-                            RemoveMainTriple(strIndName + "-U", strIndName + "-M", strIndName + "-U");
+                            RemoveMainTriple(strIndName + "-U", strIndName + "-M", strIndName + "-L");
                             RemoveColumn(tableName, strIndicator + "-U", strIndicator + "-M", strIndicator + "-L");
                             break;
                         case Indicator.DisplayMode.MainRange:

@@ -9,7 +9,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraCharts;
 using DevExpress.XtraTreeList.Nodes;
 using Fennevo.Library.IntradayData;
-using Fennevo.Library.License;
+using Telvetia.Library.License;
 using Fennevo.Plugin.Interface;
 
 namespace Fennevo.Application.StockAnalyzer
@@ -25,7 +25,7 @@ namespace Fennevo.Application.StockAnalyzer
         {
             if (this.InvokeRequired)
             {
-                BeginInvoke(new Delegate(BuyNow));
+                BeginInvoke(new MethodInvoker(BuyNow));
                 return;
             }
 
@@ -63,7 +63,7 @@ namespace Fennevo.Application.StockAnalyzer
 
             if (this.InvokeRequired)
             {
-                this.BeginInvoke(new Delegate(() =>
+                this.BeginInvoke(new MethodInvoker(() =>
                 {
                     SellNow(activerow);
                 }));
@@ -101,7 +101,7 @@ namespace Fennevo.Application.StockAnalyzer
         {
             if (this.InvokeRequired)
             {
-                BeginInvoke(new Delegate(SimulateTrading));
+                BeginInvoke(new MethodInvoker(SimulateTrading));
                 return;
             }
 
@@ -283,6 +283,11 @@ namespace Fennevo.Application.StockAnalyzer
                     OpenFile(dialog.FileName);
                 }
             }
+        }
+
+        private void iExit_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.Close();
         }
 
         private void iClose_ItemClick(object sender, ItemClickEventArgs e)

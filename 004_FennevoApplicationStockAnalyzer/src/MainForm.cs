@@ -29,6 +29,10 @@ namespace Fennevo.Application.StockAnalyzer
             // Designer components such as iSkins and iStartDate are created here, so this must run
             // before the other init calls use them.
             InitializeComponent();
+            // Mono drops a DataMember set before its parent binding source has finished
+            // initializing, so the two nested binding sources get theirs again.
+            indicatorBindingSource.DataMember = "Indicator";
+            transactionBindingSource.DataMember = "Transaction";
             InitSkinGallery();
             InitRibbonControl();
         }
@@ -47,6 +51,17 @@ namespace Fennevo.Application.StockAnalyzer
 
         YahooFinance Yahoo = new YahooFinance();
         GoogleFinance Google = new GoogleFinance();
+
+        /// <summary>
+        /// Bar interval of the active table; the names match YahooFinance.Period, GoogleFinance.Period
+        /// and DateTimeMeasurementUnit, which are parsed from them.
+        /// </summary>
+        public enum CommonInterval { Minute, Day, Week, Month }
+
+        /// <summary>
+        /// The feed the download and update workers read from: historical (EOD) or intraday (ID).
+        /// </summary>
+        public enum DownloadSource { YahooEOD, YahooID, GoogleEOD, GoogleID }
 
         MainForm.CommonInterval activeInterval;
         MainForm.DownloadSource activeSource;
@@ -68,7 +83,7 @@ namespace Fennevo.Application.StockAnalyzer
         public string symbolFolder;
         public string pluginFolder;
         public string compilerFile;
-        public string openedFile;
+        public string openedFile = "";
 
         private int lineThickness;
         private int realtimeRate;

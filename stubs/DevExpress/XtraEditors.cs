@@ -484,12 +484,22 @@ namespace DevExpress.XtraEditors
         public object StyleController { get; set; }
         public event NavigatorButtonClickEventHandler ButtonClick;
 
+        // Docked left or right, the buttons still run in one row of the designer's width.
+        public override DockStyle Dock
+        {
+            get { return base.Dock; }
+            set { base.Dock = value; LayoutStyle = ToolStripLayoutStyle.HorizontalStackWithOverflow; AutoSize = false; }
+        }
+
+        // Custom buttons come first, so they stay in reach on a narrow navigator; one with no hint
+        // shows the standard button whose image it uses.
         void BuildButtons()
         {
             Items.Clear();
-            foreach (NavigatorButton b in buttons.All) Items.Add(MakeButton(b, b.Hint));
             foreach (NavigatorCustomButton b in customButtons)
-                Items.Add(MakeButton(b, b.Tag != null && b.Tag.ToString() == "8" ? "+>" : b.Hint ?? "*"));
+                Items.Add(MakeButton(b, b.Tag != null && b.Tag.ToString() == "8" ? "+>" : !string.IsNullOrEmpty(b.Hint) ? b.Hint
+                    : b.ImageIndex >= 0 && b.ImageIndex < buttons.All.Length ? buttons.All[b.ImageIndex].Hint : "*"));
+            foreach (NavigatorButton b in buttons.All) Items.Add(MakeButton(b, b.Hint));
             Items.Add(recordText);
         }
         ToolStripButton MakeButton(NavigatorButtonBase b, string text)
