@@ -597,7 +597,6 @@ namespace Fennevo.Application.Inventory.Manager
             this.treeItem.OptionsView.ShowPreview = true;
             this.treeItem.OptionsView.ShowRowFooterSummary = true;
             this.treeItem.PreviewFieldName = "Description";
-            this.treeItem.RootValue = -1;
             this.treeItem.Size = new System.Drawing.Size(271, 470);
             this.treeItem.StateImageList = this.imageState;
             this.treeItem.TabIndex = 1;

@@ -442,7 +442,6 @@ namespace Fennevo.Application.Inventory.Manager
             this.treeLocation.OptionsView.ShowPreview = true;
             this.treeLocation.OptionsView.ShowRowFooterSummary = true;
             this.treeLocation.PreviewFieldName = "Description";
-            this.treeLocation.RootValue = -1;
             this.treeLocation.Size = new System.Drawing.Size(268, 470);
             this.treeLocation.StateImageList = this.imageState;
             this.treeLocation.TabIndex = 0;

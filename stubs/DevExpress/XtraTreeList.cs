@@ -87,7 +87,6 @@ namespace DevExpress.XtraTreeList
             optionsView = new TreeListOptionsView(this);
             KeyFieldName = "ID";
             ParentFieldName = "ParentID";
-            RootValue = 0;
             HideSelection = false;
             LabelEdit = true;
             ShowNodeToolTips = true;
@@ -236,7 +235,8 @@ namespace DevExpress.XtraTreeList
 
         void OnListChanged(object sender, ListChangedEventArgs e) { Rebuild(); }
 
-        /// <summary>Builds the nodes from the bound list, keeping expanded, checked and focused nodes by Id.</summary>
+        /// <summary>Builds the nodes from the bound list, keeping expanded, checked and focused nodes by Id.
+        /// A record whose parent field holds another record's key is that node's child, else a root.</summary>
         internal void Rebuild()
         {
             if (initializing > 0 || list == null || rebuilding) return;
@@ -261,12 +261,11 @@ namespace DevExpress.XtraTreeList
                     string key = KeyText(GetField(list[i], KeyFieldName));
                     if (key != null && !byKey.ContainsKey(key)) byKey[key] = node;
                 }
-                string root = KeyText(RootValue);
                 for (int i = 0; i < all.Count; i++)
                 {
                     TreeListNode node = all[i], parent;
                     string parentKey = KeyText(GetField(list[i], ParentFieldName));
-                    if (parentKey != null && parentKey != root && byKey.TryGetValue(parentKey, out parent) && !IsInside(parent, node))
+                    if (parentKey != null && byKey.TryGetValue(parentKey, out parent) && !IsInside(parent, node))
                         parent.TreeNodes.Add(node);
                     else base.Nodes.Add(node);
                 }
