@@ -17,7 +17,8 @@ using Settings = Fennevo.Application.StockAnalyzer.Properties.Settings;
 namespace Fennevo.Tests
 {
     // The Stock Analyzer (004), started as MainForm_Shown starts it and driven through its handlers,
-    // against the stand-in quote server. Its Symbol and Plugin folders are the ones shipped beside the exe.
+    // against the stand-in quote server. Its Symbol and Plugin folders, shipped beside the exe, are copied
+    // beside the tests; the test host starts elsewhere, so the settings name them.
     public class AnalyzerTests : IClassFixture<QuoteFeedTests.Server>, IDisposable
     {
         readonly MainForm form = new MainForm();
@@ -124,14 +125,15 @@ namespace Fennevo.Tests
 
             Transaction.Rows.Add(null, "ACME", 100m, new DateTime(2026, 3, 2), 60m, 100m, 10m, 0m, DBNull.Value, DBNull.Value, 0m, "first");
             Call("SaveFile", file);
-            Transaction.Clear();
+            Transaction.Rows[0]["Memo"] = "changed";
             Call("OpenFile", file);
-            Assert.Equal("first", Transaction.Rows[0]["Memo"]);
+            Assert.Equal(new object[] { "first" }, Transaction.Rows.Cast<DataRow>().Select(r => r["Memo"]));
             Assert.Equal(60m, Transaction.Rows[0]["BuyPrice"]);
+            Assert.Equal(15, Data.Tables["Indicator"].Rows.Count);
 
             Transaction.Rows[0]["Memo"] = "saved";
             Call("iSave_ItemClick", null, null);
-            Transaction.Clear();
+            Transaction.Rows[0]["Memo"] = "changed";
             Call("OpenFile", file);
             Assert.Equal(new object[] { "saved" }, Transaction.Rows.Cast<DataRow>().Select(r => r["Memo"]));
         }

@@ -241,10 +241,13 @@ namespace Fennevo.Application.StockAnalyzer
                 // A DOCTYPE makes the reader throw, and no external resources are resolved. The
                 // error is shown like any other read failure.
                 XmlReaderSettings settings = new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null };
+                // The data set is emptied first, as the file holds the plug-in list too: read on
+                // top of the loaded one, every plug-in would be listed twice.
+                stockData.Clear();
                 using (XmlReader reader = XmlReader.Create(fileName, settings))
                 {
                     // Auto mode uses an inline schema when the file has one and infers columns
-                    // otherwise. Rows are read into the existing data set.
+                    // otherwise.
                     stockData.ReadXml(reader, XmlReadMode.Auto);
                 }
                 // The opened name is remembered only after a successful read.

@@ -19,15 +19,12 @@ namespace Fennevo.Application.StockAnalyzer
             gridSetting.SelectedObject = Properties.Settings.Default;
             gridSetting.ToolbarVisible = false;
             gridSetting.SetBounds(12, 12, 360, 400);
-            gridSetting.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             buttonOK.Text = "OK";
             buttonOK.SetBounds(216, 424, 75, 23);
-            buttonOK.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             buttonOK.Click += new EventHandler(buttonOK_Click);
             buttonCancel.Text = "Cancel";
             buttonCancel.DialogResult = DialogResult.Cancel;
             buttonCancel.SetBounds(297, 424, 75, 23);
-            buttonCancel.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
 
             this.Controls.Add(gridSetting);
             this.Controls.Add(buttonOK);
@@ -35,6 +32,7 @@ namespace Fennevo.Application.StockAnalyzer
             this.AcceptButton = buttonOK;
             this.CancelButton = buttonCancel;
             this.ClientSize = new System.Drawing.Size(384, 459);
+            this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.StartPosition = FormStartPosition.CenterParent;

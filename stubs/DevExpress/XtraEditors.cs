@@ -246,6 +246,13 @@ namespace DevExpress.XtraEditors
             }
             catch (ArgumentException) { }
             finally { setting = false; }
+            // Rows added to the list later (a look-up table filled after the value) show the value again.
+            IBindingList rows = ListBindingHelper.GetList(properties.DataSource) as IBindingList;
+            if (rows != null) { rows.ListChanged -= OnRowsChanged; rows.ListChanged += OnRowsChanged; }
+            ShowValue();
+        }
+        void OnRowsChanged(object sender, ListChangedEventArgs e)
+        {
             ShowValue();
         }
         void ShowValue()
@@ -267,7 +274,11 @@ namespace DevExpress.XtraEditors
         protected override void OnSelectedValueChanged(EventArgs e)
         {
             base.OnSelectedValueChanged(e);
-            if (!setting && SelectedIndex >= 0) EditValue = SelectedValue;
+            // Only the user's choice changes EditValue; a selection that merely follows the
+            // position of the shared look-up list goes back to showing EditValue.
+            if (setting) return;
+            if (Focused && SelectedIndex >= 0) EditValue = SelectedValue;
+            else if (!Focused) ShowValue();
         }
     }
 

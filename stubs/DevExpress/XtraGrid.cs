@@ -168,6 +168,9 @@ namespace DevExpress.XtraGrid
             if (list is IBindingList) ((IBindingList)list).ListChanged -= OnListChanged;
             list = source == null ? null : ListBindingHelper.GetList(source, member) as IList;
             if (list is IBindingList) ((IBindingList)list).ListChanged += OnListChanged;
+            // A binding source still in its own initialisation has no columns yet: bind again once it has.
+            ISupportInitializeNotification pending = list as ISupportInitializeNotification;
+            if (pending != null && !pending.IsInitialized) { pending.Initialized -= OnSourceInitialized; pending.Initialized += OnSourceInitialized; }
             binding = true;
             try
             {
@@ -227,6 +230,12 @@ namespace DevExpress.XtraGrid
                 }
         }
 
+        void OnSourceInitialized(object sender, EventArgs e)
+        {
+            ((ISupportInitializeNotification)sender).Initialized -= OnSourceInitialized;
+            Bind();
+        }
+
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
             UpdateFooter();
@@ -248,6 +257,13 @@ namespace DevExpress.XtraGrid
                 XtraEditors.Controls.ImageComboBoxItem item = combo.Items.Find(e.Value);
                 if (item != null) { e.Value = item.Description; e.FormattingApplied = true; }
             }
+            // A lookup cell shows the DisplayMember of the row whose ValueMember is the value.
+            RepositoryItemLookUpEdit lookup = col.ColumnEdit as RepositoryItemLookUpEdit;
+            IList rows = lookup == null || e.Value == null ? null : ListBindingHelper.GetList(lookup.DataSource) as IList;
+            if (rows != null)
+                foreach (object row in rows)
+                    if (Convert.ToString(ColumnView.GetField(row, lookup.ValueMember)) == Convert.ToString(e.Value))
+                    { e.Value = Convert.ToString(ColumnView.GetField(row, lookup.DisplayMember)); e.FormattingApplied = true; break; }
         }
 
         internal void ApplyPreview()

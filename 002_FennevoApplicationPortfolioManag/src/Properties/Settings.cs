@@ -12,6 +12,22 @@ namespace Fennevo.Application.Portfolio.Manager.Properties
             }
         }
 
+        /// <summary>
+        /// Mono writes a string setting that was read but never assigned as an empty value, so each
+        /// one is assigned its own value before saving.
+        /// </summary>
+        public override void Save()
+        {
+            foreach (global::System.Configuration.SettingsProperty property in this.Properties)
+            {
+                if (property.PropertyType == typeof(string))
+                {
+                    this[property.Name] = this[property.Name];
+                }
+            }
+            base.Save();
+        }
+
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         public string StockFile
