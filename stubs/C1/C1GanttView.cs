@@ -133,21 +133,23 @@ namespace C1.Win.C1GanttView
     public class C1GanttView : UserControl, ISupportInitialize
     {
         private readonly DataGridView grid = new DataGridView();
+        private readonly TaskCollection tasks;
+        private readonly HashSet<DataGridViewRow> editedRows = new HashSet<DataGridViewRow>();
         private bool initializing;
         private bool filling;
 
         public C1GanttView()
         {
             Columns = new ColumnCollection(this);
-            Tasks = new TaskCollection(this);
+            tasks = new TaskCollection(this);
             grid.Dock = DockStyle.Fill;
             grid.RowHeadersWidth = 24;
-            grid.CellValueChanged += Grid_CellValueChanged;
+            grid.CellValueChanged += Grid_CellEdited;
+            grid.CellEndEdit += Grid_CellEdited;
             Controls.Add(grid);
         }
 
         public ColumnCollection Columns { get; private set; }
-        public TaskCollection Tasks { get; private set; }
         public ResourceCollection Resources { get; } = new ResourceCollection();
         public WorkingTimes DefaultWorkingTimes { get; } = new WorkingTimes();
         public Timescale Timescale { get; } = new Timescale();
@@ -155,6 +157,23 @@ namespace C1.Win.C1GanttView
         public bool ShowToolbar { get; set; }
         public DateTime StartDate { get; set; }
         public VisualStyle VisualStyle { get; set; }
+
+        // The tasks, with the edits made in the grid so far.
+        public TaskCollection Tasks
+        {
+            get
+            {
+                if (!filling)
+                {
+                    foreach (DataGridViewRow row in editedRows.Where(r => r.Index >= 0 && !r.IsNewRow).OrderBy(r => r.Index).ToList())
+                    {
+                        StoreRow(row);
+                    }
+                    editedRows.Clear();
+                }
+                return tasks;
+            }
+        }
 
         public void BeginInit() { initializing = true; }
 
@@ -173,6 +192,7 @@ namespace C1.Win.C1GanttView
             }
 
             filling = true;
+            editedRows.Clear();
             grid.Rows.Clear();
             grid.Columns.Clear();
             foreach (BaseColumn column in Columns.Where(c => c.Visible && (!(c is TaskPropertyColumn) || ((TaskPropertyColumn)c).Info != null)))
@@ -186,7 +206,7 @@ namespace C1.Win.C1GanttView
 
             if (grid.Columns.Count > 0)
             {
-                foreach (Task task in Tasks)
+                foreach (Task task in tasks)
                 {
                     DataGridViewRow row = grid.Rows[grid.Rows.Add()];
                     row.Tag = task;
@@ -199,28 +219,47 @@ namespace C1.Win.C1GanttView
             filling = false;
         }
 
-        // An edit goes into the row's task; a value typed into the last empty row adds a new task.
-        private void Grid_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        // Edited rows are read into their tasks when the tasks are next asked for: Mono stores the
+        // first value typed into the last empty row only after raising the edit events.
+        private void Grid_CellEdited(object sender, DataGridViewCellEventArgs e)
         {
-            if (filling || e.RowIndex < 0 || e.ColumnIndex < 0)
+            if (!filling && e.RowIndex >= 0)
             {
-                return;
+                editedRows.Add(grid.Rows[e.RowIndex]);
             }
+        }
 
-            DataGridViewRow row = grid.Rows[e.RowIndex];
+        // The row's cells go into its task; a row typed into the last empty row becomes a new task.
+        // Mono leaves the typed text in the cells: it is parsed to the column's type here.
+        private void StoreRow(DataGridViewRow row)
+        {
             Task task = row.Tag as Task;
             if (task == null)
             {
                 task = new Task();
-                task.ID = Tasks.Count == 0 ? 1 : Tasks.Max(t => t.ID) + 1;
+                task.ID = tasks.Count == 0 ? 1 : tasks.Max(t => t.ID) + 1;
                 row.Tag = task;
                 filling = true;
-                Tasks.Add(task);
+                tasks.Add(task);
                 filling = false;
             }
 
-            object value = row.Cells[e.ColumnIndex].Value;
-            ((BaseColumn)grid.Columns[e.ColumnIndex].Tag).SetValue(task, value is DBNull ? null : value);
+            foreach (DataGridViewCell cell in row.Cells)
+            {
+                BaseColumn column = (BaseColumn)grid.Columns[cell.ColumnIndex].Tag;
+                object value = cell.Value;
+                string text = value as string;
+                try
+                {
+                    if (value is DBNull || text == "") value = null;
+                    else if (text != null) value = TypeDescriptor.GetConverter(column.ValueType).ConvertFromString(text);
+                    column.SetValue(task, value);
+                }
+                catch (Exception)
+                {
+                    // Text that is no value of the column's type leaves the field as it was.
+                }
+            }
         }
 
         // A cell still in edit is committed before Leave is raised, so Leave handlers see it.
@@ -253,7 +292,7 @@ namespace C1.Win.C1GanttView
         {
             XElement root = XElement.Load(fileName);
             filling = true;
-            Tasks.Clear();
+            tasks.Clear();
             foreach (XElement element in root.Elements("Task"))
             {
                 Task task = new Task();
@@ -272,7 +311,7 @@ namespace C1.Win.C1GanttView
                     Type type = column != null && column.DataType != null ? column.DataType : typeof(string);
                     task.SetFieldValue(name, Convert.ChangeType(field.Value, type, CultureInfo.InvariantCulture));
                 }
-                Tasks.Add(task);
+                tasks.Add(task);
             }
             filling = false;
             RefreshGrid();

@@ -97,7 +97,8 @@ namespace DevExpress.XtraGrid
             grid.DataError += delegate (object s, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; };
             grid.CurrentCellChanged += delegate { if (!binding && View != null) View.GridRowChanged(grid.CurrentCell == null ? -1 : grid.CurrentCell.RowIndex, grid.ContainsFocus); };
             grid.CellValueChanged += delegate { if (!binding) dirty = true; };
-            grid.RowValidated += delegate (object s, DataGridViewCellEventArgs e)
+            // A changed row is committed when it is left (Mono raises RowLeave after the edit, not RowValidated).
+            DataGridViewCellEventHandler rowDone = delegate (object s, DataGridViewCellEventArgs e)
             {
                 if (!dirty || View == null) return;
                 dirty = false;
@@ -105,6 +106,8 @@ namespace DevExpress.XtraGrid
                 Commit(row);
                 View.RaiseRowUpdated(e.RowIndex, row);
             };
+            grid.RowValidated += rowDone;
+            grid.RowLeave += rowDone;
             grid.CellFormatting += OnCellFormatting;
             grid.RowPostPaint += OnRowPostPaint;
             grid.RowsAdded += delegate { SetRowHeights(); };
