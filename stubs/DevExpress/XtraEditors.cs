@@ -207,18 +207,15 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>A drop-down list of the rows of Properties.DataSource; EditValue is the ValueMember value.</summary>
-    public class LookUpEdit : ComboBox
+    /// <summary>A drop-down list whose EditValue, bound two ways, the derived editor shows as an item.</summary>
+    public abstract class ComboEdit : ComboBox
     {
-        object editValue;
-        bool setting;
-        readonly RepositoryItemLookUpEdit properties = new RepositoryItemLookUpEdit();
-        public LookUpEdit()
+        protected object editValue;
+        protected bool setting;
+        protected ComboEdit()
         {
             DropDownStyle = ComboBoxStyle.DropDownList;
-            properties.Changed += delegate { ApplySource(); };
         }
-        public RepositoryItemLookUpEdit Properties { get { return properties; } }
         public object MenuManager { get; set; }
         public object StyleController { get; set; }
         public event EventHandler EditValueChanged;
@@ -234,6 +231,18 @@ namespace DevExpress.XtraEditors
                 if (EditValueChanged != null) EditValueChanged(this, EventArgs.Empty);
             }
         }
+        protected abstract void ShowValue();
+    }
+
+    /// <summary>A drop-down list of the rows of Properties.DataSource; EditValue is the ValueMember value.</summary>
+    public class LookUpEdit : ComboEdit
+    {
+        readonly RepositoryItemLookUpEdit properties = new RepositoryItemLookUpEdit();
+        public LookUpEdit()
+        {
+            properties.Changed += delegate { ApplySource(); };
+        }
+        public RepositoryItemLookUpEdit Properties { get { return properties; } }
         void ApplySource()
         {
             if (properties.DataSource == null || BindingContext == null) return;
@@ -255,7 +264,7 @@ namespace DevExpress.XtraEditors
         {
             ShowValue();
         }
-        void ShowValue()
+        protected override void ShowValue()
         {
             setting = true;
             try
@@ -283,14 +292,11 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A drop-down list of ImageComboBoxItems; EditValue is the chosen item's Value.</summary>
-    public class ImageComboBoxEdit : ComboBox
+    public class ImageComboBoxEdit : ComboEdit
     {
-        object editValue;
-        bool setting;
         readonly RepositoryItemImageComboBox properties = new RepositoryItemImageComboBox();
         public ImageComboBoxEdit()
         {
-            DropDownStyle = ComboBoxStyle.DropDownList;
             properties.Items.Changed += delegate
             {
                 setting = true;
@@ -299,22 +305,7 @@ namespace DevExpress.XtraEditors
             };
         }
         public RepositoryItemImageComboBox Properties { get { return properties; } }
-        public object MenuManager { get; set; }
-        public object StyleController { get; set; }
-        public event EventHandler EditValueChanged;
-        [Bindable(true)]
-        public object EditValue
-        {
-            get { return editValue; }
-            set
-            {
-                if (EditValues.Same(editValue, value)) return;
-                editValue = value == DBNull.Value ? null : value;
-                ShowValue();
-                if (EditValueChanged != null) EditValueChanged(this, EventArgs.Empty);
-            }
-        }
-        void ShowValue()
+        protected override void ShowValue()
         {
             setting = true;
             try { SelectedItem = editValue == null ? null : properties.Items.Find(editValue); }
