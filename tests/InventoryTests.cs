@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
@@ -157,31 +158,27 @@ namespace Fennevo.Tests
             Assert.True(File.Exists(file));
         }
 
-        [Fact]
-        public void LocationsAreAddedAtRootAndAsChildAndDeleted()
+        // The tables hand out the keys, so a key stays unique after a delete and a child lands
+        // under the node it was added to.
+        [Theory]
+        [InlineData("navLocation", "treeLocation", "Location", "LocationID")]
+        [InlineData("navItem", "treeItem", "Item", "ItemID")]
+        public void TreeNodesKeepUniqueKeysAfterADelete(string navigator, string tree, string table, string key)
         {
-            Press("navLocation", "6");
-            Press("navLocation", "8");
-            DataTable locations = Table("Location");
-            Assert.Equal(1, locations.Rows[1]["LocationID"]);
-            Assert.Equal(0, locations.Rows[1]["ParentID"]);
-            Assert.Equal(0, Field<TreeList>("treeLocation").FocusedNode.ParentNode.Id);
-            Press("navLocation", "7");
-            Assert.Equal(1, locations.Rows.Count);
-        }
-
-        [Fact]
-        public void ItemsAreAddedAtRootAndAsChildAndDeleted()
-        {
-            Press("navItem", "6");
-            Press("navItem", "6");
-            Press("navItem", "8");
-            DataTable items = Table("Item");
-            Assert.Equal(2, items.Rows[2]["ItemID"]);
-            Assert.Equal(1, items.Rows[2]["ParentID"]);
-            Field<TreeList>("treeItem").FocusedNode = Field<TreeList>("treeItem").FindNodeByID(1);
-            Press("navItem", "7");
-            Assert.Equal(1, items.Rows.Count);
+            TreeList nodes = Field<TreeList>(tree);
+            DataTable rows = Table(table);
+            foreach (string name in new[] { "Alpha", "Beta", "Gamma" })
+            {
+                Press(navigator, "6");
+                rows.Rows[rows.Rows.Count - 1]["Name"] = name;
+            }
+            nodes.FocusedNode = nodes.FindNodeByID(0);
+            Press(navigator, "7");
+            Press(navigator, "6");
+            nodes.FocusedNode = nodes.FindNodeByID(1);
+            Press(navigator, "8");
+            Assert.Equal(4, rows.Rows.Cast<DataRow>().Select(r => r[key]).Distinct().Count());
+            Assert.Equal("Gamma", rows.Rows[nodes.FocusedNode.ParentNode.Id]["Name"]);
         }
 
         [Fact]
@@ -214,6 +211,7 @@ namespace Fennevo.Tests
             Append("gridItemReleased");
             Table("ItemReleased").Rows[0]["ItemID"] = bolt["ItemID"];
             Table("ItemReleased").Rows[0]["SubtractedQty"] = 4m;
+            Assert.Equal("bolt", Table("ItemReleased").Rows[0]["Name"]);
             Call("buttonReleaseOK_Click", null, EventArgs.Empty);
             Assert.Equal(10m, bolt["InitQuantity"]);
             Assert.Equal(6m, bolt["CurrQuantity"]);
@@ -266,8 +264,8 @@ namespace Fennevo.Tests
             Assert.Equal(1, Table("Item").Rows.Count);
         }
 
-        // StoreItems posts only the lines of the receipt in the spin editor and deletes lines
-        // that belong to no receipt.
+        // StoreItems posts only the lines of the receipt in the spin editor and deletes every line
+        // that belongs to no receipt, two in a row too.
         [Fact]
         public void StoreLeavesOtherReceiptsAndDeletesLinesWithoutOne()
         {
@@ -278,6 +276,7 @@ namespace Fennevo.Tests
             Append("gridStore");
             Append("gridItemStored");
             Append("gridItemStored");
+            Append("gridItemStored");
             DataTable lines = Table("ItemStored");
             Assert.Equal(1, Convert.ToInt32(Field<SpinEdit>("StoreIDSpinEdit").EditValue));
             lines.Rows[0]["ItemID"] = bolt["ItemID"];
@@ -285,14 +284,15 @@ namespace Fennevo.Tests
             lines.Rows[1]["ItemID"] = nut["ItemID"];
             lines.Rows[1]["AddedQty"] = 2m;
             lines.Rows[2]["StoreID"] = DBNull.Value;
+            lines.Rows[3]["StoreID"] = DBNull.Value;
             Call("buttonStoreOK_Click", null, EventArgs.Empty);
             Assert.Equal(10m, bolt["CurrQuantity"]);
             Assert.Equal(12m, nut["CurrQuantity"]);
             Assert.Equal(2, lines.Rows.Count);
         }
 
-        // ReleaseItems skips lines with no item (there is no stock to lower) and deletes lines
-        // that belong to no release.
+        // ReleaseItems skips lines with no item (there is no stock to lower) and deletes every
+        // line that belongs to no release.
         [Fact]
         public void ReleaseSkipsLinesWithoutItemAndDeletesLinesWithoutRelease()
         {
@@ -301,11 +301,13 @@ namespace Fennevo.Tests
             Append("gridRelease");
             Append("gridItemReleased");
             Append("gridItemReleased");
+            Append("gridItemReleased");
             DataTable lines = Table("ItemReleased");
             lines.Rows[0]["SubtractedQty"] = 4m;
             lines.Rows[1]["ItemID"] = bolt["ItemID"];
             lines.Rows[1]["SubtractedQty"] = 4m;
             lines.Rows[1]["ReleaseID"] = DBNull.Value;
+            lines.Rows[2]["ReleaseID"] = DBNull.Value;
             Call("buttonReleaseOK_Click", null, EventArgs.Empty);
             Assert.Equal(10m, bolt["CurrQuantity"]);
             Assert.Equal(1, lines.Rows.Count);

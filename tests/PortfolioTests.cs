@@ -126,7 +126,7 @@ namespace Fennevo.Tests
         {
             TreeListNode stock = StockButton(0);
             Table("Stock").Rows[stock.Id]["Symbol"] = "ACME";
-            Table("Transaction").Rows.Add(0, DateTime.Today, 0, 10m, 100m, 5m, 0m, 0m, "first");
+            Table("Transaction").Rows.Add(0, DateTime.Today, 1, 10m, 100m, 5m, 0m, 0m, "first");
             string file = Path.Combine(folder, "saved.dsa");
             Call("SaveFile", file);
 
@@ -134,9 +134,16 @@ namespace Fennevo.Tests
             Call("OpenFile", file);
 
             Assert.Equal("ACME", Table("Stock").Rows[0]["Symbol"]);
-            Assert.Equal(0, Table("Stock").Rows[0]["ID"]);
-            Assert.Equal(new object[] { 0, DateTime.Today, 0, 10m, 100m, 5m, 0m, 0m, "first" }, Table("Transaction").Rows[0].ItemArray);
+            Assert.Equal(1, Table("Stock").Rows[0]["ID"]);
+            Assert.Equal(new object[] { 0, DateTime.Today, 1, 10m, 100m, 5m, 0m, 0m, "first" }, Table("Transaction").Rows[0].ItemArray);
             Assert.Equal(file, Settings.Default.StockFile);
+            // At the next start, new IDs continue above the largest one in the file.
+            using (MainForm next = Start())
+            {
+                DataNavigator navigator = Get<DataNavigator>(next, "navStockList");
+                Call(next, "navStockList_ButtonClick", navigator, new NavigatorButtonClickEventArgs(navigator.CustomButtons[0]));
+                Assert.Equal(new object[] { 1, 2 }, Get<StockData>(next, "stockData").Tables["Stock"].Rows.Cast<DataRow>().Select(r => r["ID"]));
+            }
         }
 
         [Fact]
@@ -146,7 +153,8 @@ namespace Fennevo.Tests
             Check("SMA", true);
             Call("SaveFile", Path.Combine(folder, "old.dsa"));
 
-            Call("btnNew_ItemClick", null, null);
+            // File > New, as the user picks it from the menu.
+            ((List<ToolStripItem>)typeof(DevExpress.XtraBars.BarItem).GetField("links", Members).GetValue(Get<DevExpress.XtraBars.BarButtonItem>("barNew")))[0].PerformClick();
 
             Assert.True(data.Tables.Cast<DataTable>().All(t => t.Rows.Count == 0));
             Assert.Equal("", Get<string>("stockXml"));
@@ -206,31 +214,27 @@ namespace Fennevo.Tests
             Assert.Contains("<Stock>", File.ReadAllText(file));
         }
 
+        // The Stock table hands out the IDs, so an ID stays unique after a delete, a child lands
+        // under the node it was added to, and a picked stock gives its ID and symbol.
         [Fact]
-        public void StocksAreAddedAtRootAndAsChildrenPickedAndDeleted()
+        public void StocksKeepUniqueIDsAfterADeleteAndArePicked()
         {
             // Focus changes are raised once the tree has its window, as on screen.
-            Assert.NotEqual(IntPtr.Zero, Get<TreeList>("treeStock").Handle);
-            TreeListNode root = StockButton(0);
-            Table("Stock").Rows[root.Id]["Symbol"] = "ACME";
-            TreeListNode second = StockButton(0);
-            Table("Stock").Rows[second.Id]["Symbol"] = "BOLT";
+            TreeList tree = Get<TreeList>("treeStock");
+            Assert.NotEqual(IntPtr.Zero, tree.Handle);
+            foreach (string symbol in new[] { "ACME", "BOLT", "CORE" })
+                Table("Stock").Rows[StockButton(0).Id]["Symbol"] = symbol;
+            tree.FocusedNode = tree.FindNodeByID(0);
+            StockButton(1);
+            StockButton(0);
+            tree.FocusedNode = tree.FindNodeByID(1);
+            Assert.Equal(3, Get<int>("focusedStockID"));
+            Assert.Equal("CORE", Get<TextEdit>("textSymbol").Text);
             TreeListNode child = StockButton(2);
 
-            Assert.Equal(new object[] { 0, 1, 2 }, Table("Stock").Rows.Cast<DataRow>().Select(r => r["ID"]));
-            Assert.Equal(1, Table("Stock").Rows[child.Id]["ParentID"]);
-            Assert.Equal(0, Table("Stock").Rows[second.Id]["ParentID"]);
-
-            TreeList tree = Get<TreeList>("treeStock");
-            tree.FocusedNode = tree.FindNodeByID(0);
-            Assert.Equal(0, Get<int>("focusedStockID"));
-            tree.FocusedNode = tree.FindNodeByID(1);
-            Assert.Equal(1, Get<int>("focusedStockID"));
-            Assert.Equal("BOLT", Get<TextEdit>("textSymbol").Text);
-
-            tree.FocusedNode = tree.FindNodeByID(2);
-            StockButton(1);
-            Assert.Equal(new object[] { "ACME", "BOLT" }, Table("Stock").Rows.Cast<DataRow>().Select(r => r["Symbol"]));
+            Assert.Equal(new object[] { 2, 3, 4, 5 }, Table("Stock").Rows.Cast<DataRow>().Select(r => r["ID"]));
+            Assert.Equal("CORE", Table("Stock").Rows[child.ParentNode.Id]["Symbol"]);
+            Assert.Equal(DBNull.Value, Table("Stock").Rows[0]["ParentID"]);
         }
 
         [Theory]

@@ -6,7 +6,8 @@ namespace Fennevo.Application.Inventory.Manager
     /// <summary>
     /// The inventory data set: the eight tables with the columns the forms bind and the code reads
     /// and writes. A column is a string unless its type follows the name ("StoreID:Int32"). Keys
-    /// that nothing sets count up by themselves; LocationID and ItemID are written by the code.
+    /// count up by themselves; LocationID and ItemID from 1, so none equals the trees' root value 0.
+    /// A release line shows its item's details through the Item relation.
     /// </summary>
     public class InventoryData : DataSet
     {
@@ -23,8 +24,8 @@ namespace Fennevo.Application.Inventory.Manager
                 "Description", "Category", "AddedQty:Decimal", "Unit", "ImageIdx:Int32");
             AddTable("Release", "ReleaseID:Int32", "ReleasedDate:DateTime", "Number", "Name", "Description",
                 "SendToID:Int32", "SendByID:Int32", "DocumentID:Int32", "Category");
-            AddTable("ItemReleased", "ID:Int32", "ReleaseID:Int32", "ItemID:Int32", "LocationID:Int32", "Number", "Name",
-                "Description", "Category", "SubtractedQty:Decimal", "Unit", "ImageIdx:Int32");
+            AddTable("ItemReleased", "ID:Int32", "ReleaseID:Int32", "ItemID:Int32", "Description", "SubtractedQty:Decimal",
+                "ImageIdx:Int32");
             AddTable("Document", "DocumentID:Int32", "DocDate:DateTime", "Number", "Name", "Description", "Category",
                 "FromID:Int32", "ToID:Int32");
             AddTable("Contact", "ContactID:Int32", "Name", "Position", "Company", "Address", "Street", "City", "Country",
@@ -34,6 +35,18 @@ namespace Fennevo.Application.Inventory.Manager
             Tables["Release"].Columns["ReleaseID"].AutoIncrement = true;
             Tables["Document"].Columns["DocumentID"].AutoIncrement = true;
             Tables["Contact"].Columns["ContactID"].AutoIncrement = true;
+            foreach (DataColumn key in new[] { Tables["Location"].Columns["LocationID"], Tables["Item"].Columns["ItemID"] })
+            {
+                key.AutoIncrement = true;
+                key.AutoIncrementSeed = 1;
+            }
+
+            Relations.Add("ItemItemReleased", Tables["Item"].Columns["ItemID"], Tables["ItemReleased"].Columns["ItemID"], false);
+            Tables["ItemReleased"].Columns.Add("LocationID", typeof(int), "Parent(ItemItemReleased).LocationID");
+            foreach (string name in new[] { "Number", "Name", "Category", "Unit" })
+            {
+                Tables["ItemReleased"].Columns.Add(name, typeof(string), "Parent(ItemItemReleased)." + name);
+            }
 
             // Quantities are added to and subtracted from, so an empty one counts as 0.
             Tables["Item"].Columns["InitQuantity"].DefaultValue = 0m;

@@ -387,7 +387,7 @@ namespace Fennevo.Application.Inventory.Manager
         private void StoreItems()
         {
             int StoreID = Convert.ToInt32(StoreIDSpinEdit.EditValue);
-            for (int i = 0; i < inventoryData.Tables["ItemStored"].Rows.Count; i++)
+            for (int i = inventoryData.Tables["ItemStored"].Rows.Count - 1; i >= 0; i--)
             {
                 System.Data.DataRow row = inventoryData.Tables["ItemStored"].Rows[i];
                 if (row["StoreID"] != System.DBNull.Value)
@@ -407,13 +407,10 @@ namespace Fennevo.Application.Inventory.Manager
                         else // New Item
                         {
                             // A row with no ItemID becomes a new root node in the item tree. The
-                            // node's Id is used both as the row index into Item and as the new
-                            // ItemID.
+                            // node's Id is the row index into Item; the table hands out the ItemID.
                             treeItem.FocusedNode = treeItem.AppendNode(null, null);
                             int nid = treeItem.FocusedNode.Id;
-                            // create new ID
                             System.Data.DataRow itemRow = inventoryData.Tables["Item"].Rows[nid];
-                            itemRow["ItemID"] = nid;
                             itemRow["LocationID"] = row["LocationID"];
                             itemRow["Number"] = row["Number"];
                             itemRow["Name"] = row["Name"];
@@ -444,7 +441,7 @@ namespace Fennevo.Application.Inventory.Manager
         private void ReleaseItems()
         {
             int ReleaseID = Convert.ToInt32(ReleaseIDSpinEdit.EditValue);
-            for (int i = 0; i < inventoryData.Tables["ItemReleased"].Rows.Count; i++)
+            for (int i = inventoryData.Tables["ItemReleased"].Rows.Count - 1; i >= 0; i--)
             {
                 System.Data.DataRow row = inventoryData.Tables["ItemReleased"].Rows[i];
                 if (row["ReleaseID"] != System.DBNull.Value)
@@ -572,10 +569,8 @@ namespace Fennevo.Application.Inventory.Manager
             // child under the focused node.
             if (Convert.ToInt32(e.Button.Tag) == 6)
             { //Append row
-                // The new node's Id doubles as the row index into Location and as its LocationID.
+                // The Location table hands out the new LocationID.
                 treeLocation.FocusedNode = treeLocation.AppendNode(null, null);
-                int nid = treeLocation.FocusedNode.Id;
-                inventoryData.Tables["Location"].Rows[nid]["LocationID"] = nid;
             }
             if (Convert.ToInt32(e.Button.Tag) == 7)
             {//Delete selected nodes
@@ -584,13 +579,8 @@ namespace Fennevo.Application.Inventory.Manager
             // A child can only be added when a node has focus, since it needs a parent.
             if (Convert.ToInt32(e.Button.Tag) == 8 && treeLocation.FocusedNode != null)
             {//Append child node 
+                // The tree writes the parent's LocationID into the child's ParentID.
                 treeLocation.FocusedNode = treeLocation.AppendNode(null, treeLocation.FocusedNode);
-                int nid = treeLocation.FocusedNode.Id;
-                inventoryData.Tables["Location"].Rows[nid]["LocationID"] = nid ;
-                // ParentID takes the parent node's Id. Example: a child added under node 2 gets
-                // ParentID 2.
-                int pid = treeLocation.FocusedNode.ParentNode.Id;
-                inventoryData.Tables["Location"].Rows[nid]["ParentID"] = pid;
             }
 
         }
@@ -602,8 +592,6 @@ namespace Fennevo.Application.Inventory.Manager
             if (Convert.ToInt32(e.Button.Tag) == 6)
             { //Append row
                 treeItem.FocusedNode = treeItem.AppendNode(null, null);
-                int nid = treeItem.FocusedNode.Id;
-                inventoryData.Tables["Item"].Rows[nid]["ItemID"] = nid;
             }
             if (Convert.ToInt32(e.Button.Tag) == 7)
             {//Delete selected nodes
@@ -613,12 +601,6 @@ namespace Fennevo.Application.Inventory.Manager
             if (Convert.ToInt32(e.Button.Tag) == 8 && treeItem.FocusedNode != null)
             {//Append child node 
                 treeItem.FocusedNode = treeItem.AppendNode(null, treeItem.FocusedNode);
-                int nid = treeItem.FocusedNode.Id;
-                inventoryData.Tables["Item"].Rows[nid]["ItemID"] = nid;
-                // The parent's node Id becomes ParentID, which links the child row to its parent
-                // row.
-                int pid = treeItem.FocusedNode.ParentNode.Id;
-                inventoryData.Tables["Item"].Rows[nid]["ParentID"] = pid;
             }
         }
 

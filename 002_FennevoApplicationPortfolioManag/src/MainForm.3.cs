@@ -443,8 +443,8 @@ namespace Fennevo.Application.Portfolio.Manager
         #region tree event
         /// <summary>
         /// Tag 6 appends a root stock, 7 deletes the selected nodes and 8 appends a child under the
-        /// focused node. The new node's Id serves both as the row index into the Stock table and as
-        /// its ID value, which holds only while node ids follow the row order of that table.
+        /// focused node. The Stock table hands out the new ID, and the tree writes the parent's ID
+        /// into the child's ParentID.
         /// </summary>
         private void navStockList_ButtonClick(object sender, DevExpress.XtraEditors.NavigatorButtonClickEventArgs e)
         {
@@ -452,8 +452,6 @@ namespace Fennevo.Application.Portfolio.Manager
             {
                 TreeListNode node = treeStock.AppendNode(null, null);
                 treeStock.FocusedNode = node;
-                int nodeID = node.Id;
-                stockData.Tables["Stock"].Rows[nodeID]["ID"] = nodeID;
             }
             if (Convert.ToInt32(e.Button.Tag) == 7)
             {
@@ -465,12 +463,6 @@ namespace Fennevo.Application.Portfolio.Manager
                 {
                     TreeListNode node = treeStock.AppendNode(null, treeStock.FocusedNode);
                     treeStock.FocusedNode = node;
-                    int nodeID = node.Id;
-                    stockData.Tables["Stock"].Rows[nodeID]["ID"] = nodeID;
-                    // The child row's ParentID is the focused node's Id, and this link is what
-                    // builds the stock tree.
-                    int parentID = node.ParentNode.Id;
-                    stockData.Tables["Stock"].Rows[nodeID]["ParentID"] = parentID;
                 }
             }
         }

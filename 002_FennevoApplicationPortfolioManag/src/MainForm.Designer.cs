@@ -587,6 +587,7 @@ namespace Fennevo.Application.Portfolio.Manager
             this.barNew.Id = 3;
             this.barNew.ImageIndex = 11;
             this.barNew.Name = "barNew";
+            this.barNew.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnNew_ItemClick);
             // 
             // barOpen
             // 

@@ -18,11 +18,11 @@ namespace Fennevo.Application.Portfolio.Manager
             AddPriceTable("Monthly");
 
             DataTable stock = this.Tables.Add("Stock");
-            // IDs are handed out from 0 as rows are appended; the program then sets them to the node id.
+            // IDs are handed out from 1 as rows are appended, so none equals the tree's root value 0.
             DataColumn id = stock.Columns.Add("ID", typeof(int));
             id.AutoIncrement = true;
-            id.AutoIncrementSeed = 0;
-            stock.Columns.Add("ParentID", typeof(int)).DefaultValue = 0;
+            id.AutoIncrementSeed = 1;
+            stock.Columns.Add("ParentID", typeof(int));
             stock.Columns.Add("Symbol", typeof(string));
             stock.Columns.Add("Name", typeof(string));
             stock.Columns.Add("Description", typeof(string));
