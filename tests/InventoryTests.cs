@@ -8,6 +8,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraTreeList;
 using Fennevo.Application.Inventory.Manager;
 using Xunit;
@@ -131,6 +132,28 @@ namespace Fennevo.Tests
                 DataTable items = Field<DataSet>(next, "inventoryData").Tables["Item"];
                 Assert.Equal("bolt", items.Rows[0]["Name"]);
                 Assert.Equal(10m, items.Rows[0]["CurrQuantity"]);
+            }
+        }
+
+        // Given its receipts by the file, the receipts grid focuses the first one, so the lines grid
+        // shows that receipt's lines only.
+        [Fact]
+        public void OpenShowsTheLinesOfTheFirstReceipt()
+        {
+            Append("gridStore");
+            Append("gridItemStored");
+            Append("gridStore");
+            Append("gridItemStored");
+            form.SaveFile(form.inventoryFile);
+            using (MainForm next = new MainForm())
+            {
+                // As Load goes on past the licence check, while the form is being shown.
+                next.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), next, "MainForm_Load");
+                next.Show();
+                next.LoadSetting();
+                next.OpenFile(next.inventoryFile);
+                Assert.Equal(0, Field<ColumnView>(next, "viewStore").FocusedRowHandle);
+                Assert.Equal(1, Field<ColumnView>(next, "viewItemStored").DataRowCount);
             }
         }
 

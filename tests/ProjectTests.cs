@@ -12,7 +12,6 @@ using DevExpress.XtraBars.Docking;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraScheduler;
 using Fennevo.Application.Project.Manager;
 using Xunit;
 using ProjectSettings = Fennevo.Application.Project.Manager.Properties.Settings;
@@ -264,20 +263,37 @@ namespace Fennevo.Tests
             }
         }
 
+        // Typed and picked through the Team grid as a user does: each row keeps its own values, a
+        // picked contact commits its ID, and leaving a row rebuilds the resources with its edit.
         [Fact]
-        public void SchedulerShowsTheMeetings()
+        public void TeamGridTakesRowsTypedIntoItAndTheResourcesFollow()
         {
             MainForm form = Start();
-            Add(form, "Team", "Name", "Ann");
-            Call(form, "UpdateResources");
-            Add(form, "Meeting", "Topic", "Kick-off", "StartTime", new DateTime(2024, 3, 4, 9, 0, 0), "EndTime", new DateTime(2024, 3, 4, 10, 0, 0), "ResourceID", 0);
+            form.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), form, "MainForm_Load");
+            form.Show();
+            Raise(form, "barTeam_ItemClick");
+            Add(form, "Contact", "Name", "Alice Smith");
+            GridControl grid = Get<GridControl>(form, "gridTeam");
+            DataGridView cells = grid.Controls.OfType<DataGridView>().Single();
+            Action<int, string, string> type = (row, field, text) =>
+            {
+                cells.CurrentCell = cells.Rows[row].Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == field);
+                cells.BeginEdit(true);
+                ComboBox combo = cells.EditingControl as ComboBox;
+                if (combo != null) combo.SelectedIndex = combo.FindStringExact(text); else cells.EditingControl.Text = text;
+                cells.NotifyCurrentCellDirty(true);
+            };
+            foreach (string name in new[] { "Dan", "Eve" })
+            {
+                grid.EmbeddedNavigator.Items.Cast<ToolStripItem>().Single(i => i.Text == "+").PerformClick();
+                type(cells.Rows.Count - 1, "Name", name);
+            }
+            type(1, "ContactID", "Alice Smith");
+            cells.CurrentCell = cells.Rows[0].Cells[0];
 
-            Raise(form, "schedulerMeeting_Enter");
-
-            SchedulerStorage storage = Get<SchedulerStorage>(form, "schedulerStorage");
-            Appointment meeting = storage.Appointments.Items.Single();
-            Assert.Equal("Kick-off", meeting.Subject);
-            Assert.Equal("Ann", storage.Resources.GetCaption(meeting.ResourceId));
+            Assert.Equal(2, cells.Rows.Count);
+            Assert.Equal(1, Table(form, "Team").Rows[1]["ContactID"]);
+            Assert.Equal(new[] { "Dan", "Eve" }, Table(form, "Resource").Rows.Cast<DataRow>().Select(r => r["Name"]));
         }
 
         [Fact]
@@ -306,16 +322,17 @@ namespace Fennevo.Tests
             Assert.All(new[] { "viewMeeting", "viewMaterial", "viewTeam", "viewTransaction" }, v => Assert.True(Get<GridView>(form, v).OptionsView.ShowPreview));
         }
 
-        // Answers the next dialog of type T with OK once it is shown.
-        static void AnswerOK<T>() where T : Form
+        // Answers the next dialog of type T with OK once it is shown, after a look at it.
+        static void AnswerOK<T>(Action<T> look) where T : Form
         {
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate
             {
-                T dialog = System.Windows.Forms.Application.OpenForms.OfType<T>().FirstOrDefault();
+                T dialog = System.Windows.Forms.Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal);
                 if (dialog != null)
                 {
                     timer.Dispose();
+                    look(dialog);
                     dialog.DialogResult = DialogResult.OK;
                 }
             };
@@ -330,13 +347,32 @@ namespace Fennevo.Tests
             Get<DataSet>(form, "projectData").WriteXml(Get<string>(form, "projectXml"), XmlWriteMode.WriteSchema);
             Add(form, "Contact", "Name", "Unsaved");
 
-            AnswerOK<AboutForm>();
+            string about = null, profile = null, file = Path.Combine(folder, "site.dpm");
+            ProjectSettings.Default.ProjectFile = file;
+            AnswerOK<AboutForm>(dialog => about = dialog.Controls[0].Text);
             Raise(form, "barAbout_ItemClick");
-            AnswerOK<ProfileForm>();
+            AnswerOK<ProfileForm>(dialog => profile = dialog.Controls[0].Text);
             Raise(form, "barProfile_ItemClick");
 
+            Assert.Equal("Fennevo Project Manager\nVersion 1.0.0.0", about);
+            Assert.Equal("Project file: " + file, profile);
             Assert.Equal("Acme Ltd", Table(form, "Contact").Rows.Cast<DataRow>().Single()["Name"]);
             File.Delete(Get<string>(form, "projectXml"));
+        }
+
+        [Fact]
+        public void OpeningAFileThatIsNoProjectLeavesItAndShowsTheError()
+        {
+            MainForm form = Start();
+            string file = Path.Combine(folder, "notes.dpm");
+            File.WriteAllText(file, "not a project");
+            bool shown = false;
+            AnswerOK<Form>(dialog => shown = true);
+
+            Call(form, "OpenFile", file);
+
+            Assert.True(shown);
+            Assert.Equal("not a project", File.ReadAllText(file));
         }
 
         [Fact]

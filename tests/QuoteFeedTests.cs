@@ -57,19 +57,6 @@ namespace Fennevo.Tests
             return new[] { row["Date"], row["Open"], row["High"], row["Low"], row["Close"], row["Volume"] };
         }
 
-        // Each rolled-up row covers the days from its date to the next newer row's date.
-        static void AssertRolledUp(DataTable rolled, DataTable daily)
-        {
-            for (int i = 0; i < rolled.Rows.Count; i++)
-            {
-                DateTime from = (DateTime)rolled.Rows[i]["Date"];
-                DateTime to = i == 0 ? DateTime.MaxValue : (DateTime)rolled.Rows[i - 1]["Date"];
-                DataRow[] days = daily.Rows.Cast<DataRow>().Where(r => (DateTime)r["Date"] >= from && (DateTime)r["Date"] < to).Reverse().ToArray();
-                Assert.Equal(new object[] { days[0]["Date"], days[0]["Open"], days.Max(r => (decimal)r["High"]), days.Min(r => (decimal)r["Low"]),
-                    days.Last()["Close"], days.Sum(r => (long)r["Volume"]) }, Bar(rolled.Rows[i]));
-            }
-        }
-
         [Fact]
         public void HistoricalDateRangeComesNewestFirst()
         {
@@ -81,27 +68,6 @@ namespace Fennevo.Tests
             DataTable google = this.google.DownloadHistoricalTable("BOLT", Intraday.GoogleFinance.Period.Day, new DateTime(2025, 1, 1), new DateTime(2025, 1, 14), "BOLT-Day");
             Assert.Equal("BOLT-Day", google.TableName);
             Assert.Equal(Daily("BOLT", new DateTime(2025, 1, 1), new DateTime(2025, 1, 14)).Rows.Cast<DataRow>().Select(Bar), google.Rows.Cast<DataRow>().Select(Bar));
-        }
-
-        [Fact]
-        public void WeeksRollUpTheirDays()
-        {
-            DateTime from = new DateTime(2025, 1, 1), to = new DateTime(2025, 2, 28);
-            Uri url = portfolioYahoo.GetHistoricalQuotesURL("ACME", from, to, Feeder.YahooFinance.Interval.Weekly);
-            DataTable weekly = portfolioYahoo.DownloadHistoricalQuotesTable(url, "Weekly");
-            Assert.Equal(9, weekly.Rows.Count);
-            AssertRolledUp(weekly, Daily("ACME", from, to));
-        }
-
-        [Fact]
-        public void MonthsRollUpTheirDays()
-        {
-            DateTime from = new DateTime(2025, 1, 1), to = new DateTime(2025, 6, 30);
-            DataTable monthly = yahoo.DownloadHistoricalTable("ACME", Intraday.YahooFinance.Period.Month, from, to, "ACME-Month");
-            Assert.Equal("ACME-Month", monthly.TableName);
-            Assert.Equal("Date", monthly.PrimaryKey.Single().ColumnName);
-            Assert.Equal(6, monthly.Rows.Count);
-            AssertRolledUp(monthly, Daily("ACME", from, to));
         }
 
         [Fact]

@@ -299,7 +299,7 @@ namespace Fennevo.Application.Project.Manager
                 basePath += Path.DirectorySeparatorChar;
             }
 
-            using (Package package = System.IO.Packaging.Package.Open(zipFilename, FileMode.Open))
+            using (Package package = System.IO.Packaging.Package.Open(zipFilename, FileMode.Open, FileAccess.Read))
             {
                 foreach (PackagePart part in package.GetParts())
                 {

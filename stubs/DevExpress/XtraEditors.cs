@@ -251,7 +251,7 @@ namespace DevExpress.XtraEditors
             {
                 DisplayMember = properties.DisplayMember ?? "";
                 ValueMember = properties.ValueMember ?? "";
-                DataSource = properties.DataSource;
+                DataSource = properties.Rows;
             }
             catch (ArgumentException) { }
             finally { setting = false; }

@@ -1,9 +1,9 @@
 // Stand-in for the DevExpress WinForms grid (DevExpress.XtraGrid and its Columns and Views
 // namespaces), which can't be had here: a GridControl shows its main view's columns in a
 // DataGridView over the bound list. Grid, banded and card views all show as rows. A view's
-// ActiveFilterString filters the shown rows only (through a DataView of the bound table); the
-// embedded navigator raises ButtonClick before its action; Append adds a row, focuses it, raises
-// InitNewRow and commits it. Master-detail levels are kept but not shown.
+// ActiveFilterString filters the shown rows only (through a view of the bound table); the
+// embedded navigator raises ButtonClick before its action; Append adds a row, raises InitNewRow,
+// commits it and focuses it. Master-detail levels are kept but not shown.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -82,7 +82,7 @@ namespace DevExpress.XtraGrid
         BaseView mainView;
         IList list;
         int initializing;
-        bool binding, dirty;
+        bool binding;
 
         public GridControl()
         {
@@ -96,18 +96,16 @@ namespace DevExpress.XtraGrid
             grid.BackgroundColor = SystemColors.Window;
             grid.DataError += delegate (object s, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; };
             grid.CurrentCellChanged += delegate { if (!binding && View != null) View.GridRowChanged(grid.CurrentCell == null ? -1 : grid.CurrentCell.RowIndex, grid.ContainsFocus); };
-            grid.CellValueChanged += delegate { if (!binding) dirty = true; };
-            // A changed row is committed when it is left (Mono raises RowLeave after the edit, not RowValidated).
-            DataGridViewCellEventHandler rowDone = delegate (object s, DataGridViewCellEventArgs e)
+            // A row is committed, and RowUpdated raised, once an edit is in it (Mono raises RowLeave on
+            // every move between cells and none when the grid loses focus, so a row's leaving comes too
+            // early or not at all).
+            grid.CellValueChanged += delegate (object s, DataGridViewCellEventArgs e)
             {
-                if (!dirty || View == null) return;
-                dirty = false;
+                if (binding || View == null) return;
                 object row = View.GetRow(e.RowIndex);
                 Commit(row);
                 View.RaiseRowUpdated(e.RowIndex, row);
             };
-            grid.RowValidated += rowDone;
-            grid.RowLeave += rowDone;
             grid.CellFormatting += OnCellFormatting;
             grid.RowPostPaint += OnRowPostPaint;
             grid.RowsAdded += delegate { SetRowHeights(); };
@@ -146,8 +144,18 @@ namespace DevExpress.XtraGrid
 
         internal void Commit(object row)
         {
-            if (row is IEditableObject) ((IEditableObject)row).EndEdit();
-            if (list is BindingSource) ((BindingSource)list).EndEdit();
+            // Under Mono a committed new row is announced a second time, and the grid would show it
+            // twice: its binding source keeps that second notice back.
+            BindingSource bs = list as BindingSource;
+            DataRowView view = row as DataRowView;
+            bool quiet = bs != null && bs.RaiseListChangedEvents && view != null && view.IsNew;
+            if (quiet) bs.RaiseListChangedEvents = false;
+            try
+            {
+                if (row is IEditableObject) ((IEditableObject)row).EndEdit();
+                if (bs != null) bs.EndEdit();
+            }
+            finally { if (quiet) bs.RaiseListChangedEvents = true; }
         }
 
         /// <summary>Binds the grid to the data source, through a filtered DataView when the view has a filter.</summary>
@@ -164,7 +172,7 @@ namespace DevExpress.XtraGrid
                 if (baseView == null && baseList is BindingSource) baseView = ((BindingSource)baseList).List as DataView;
                 if (baseView != null)
                 {
-                    source = new DataView(baseView.Table, view.ActiveFilterString, baseView.Sort, DataViewRowState.CurrentRows);
+                    source = new BindingSource(new DataView(baseView.Table), "") { Sort = baseView.Sort, Filter = view.ActiveFilterString };
                     member = "";
                 }
             }
@@ -174,6 +182,7 @@ namespace DevExpress.XtraGrid
             // A binding source still in its own initialisation has no columns yet: bind again once it has.
             ISupportInitializeNotification pending = list as ISupportInitializeNotification;
             if (pending != null && !pending.IsInitialized) { pending.Initialized -= OnSourceInitialized; pending.Initialized += OnSourceInitialized; }
+            int had = view == null ? -1 : view.focused;
             binding = true;
             try
             {
@@ -183,15 +192,27 @@ namespace DevExpress.XtraGrid
                 grid.DataSource = source;
                 if (view != null)
                 {
-                    BindingSource bs = list as BindingSource;
-                    view.focused = list == null || list.Count == 0 ? -1 : bs != null ? bs.Position : 0;
+                    view.focused = -1;
                     ApplySort(view);
                 }
             }
             finally { binding = false; }
+            FocusCurrentRow(had);
             ApplyPreview();
             UpdateFooter();
             navigator.UpdateText();
+        }
+
+        /// <summary>Focuses the list's current row; a view that had none says so (FocusedRowChanged),
+        /// as a grid does when it is given its data.</summary>
+        void FocusCurrentRow(int had)
+        {
+            ColumnView view = View;
+            if (view == null || list == null || list.Count == 0) return;
+            BindingSource bs = list as BindingSource;
+            int current = bs != null ? Math.Max(0, bs.Position) : 0;
+            if (had < 0) view.FocusedRowHandle = current;
+            else view.focused = current;
         }
 
         void BuildColumns(ColumnView view)
@@ -206,7 +227,7 @@ namespace DevExpress.XtraGrid
                 RepositoryItemLookUpEdit lookup = col.ColumnEdit as RepositoryItemLookUpEdit;
                 DataGridViewColumn dc;
                 if (lookup != null && lookup.DataSource != null && prop != null)
-                    dc = new DataGridViewComboBoxColumn { DataSource = lookup.DataSource, DisplayMember = lookup.DisplayMember, ValueMember = lookup.ValueMember, DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing };
+                    dc = new DataGridViewComboBoxColumn { CellTemplate = new LookUpCell(), DataSource = lookup.Rows, DisplayMember = lookup.DisplayMember, ValueMember = lookup.ValueMember, DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing };
                 else if (prop != null && prop.PropertyType == typeof(bool))
                     dc = new DataGridViewCheckBoxColumn();
                 else
@@ -241,6 +262,7 @@ namespace DevExpress.XtraGrid
 
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
+            if (View != null && View.FocusedRowHandle < 0) FocusCurrentRow(-1);
             UpdateFooter();
             navigator.UpdateText();
         }
@@ -262,11 +284,18 @@ namespace DevExpress.XtraGrid
             }
             // A lookup cell shows the DisplayMember of the row whose ValueMember is the value.
             RepositoryItemLookUpEdit lookup = col.ColumnEdit as RepositoryItemLookUpEdit;
-            IList rows = lookup == null || e.Value == null ? null : ListBindingHelper.GetList(lookup.DataSource) as IList;
+            object row = lookup == null || e.Value == null ? null : FindLookUpRow(lookup.DataSource, lookup.ValueMember, e.Value);
+            if (row != null) { e.Value = Convert.ToString(ColumnView.GetField(row, lookup.DisplayMember)); e.FormattingApplied = true; }
+        }
+
+        /// <summary>The first row of a lookup list whose member holds the value (as text).</summary>
+        internal static object FindLookUpRow(object dataSource, string member, object value)
+        {
+            IList rows = ListBindingHelper.GetList(dataSource) as IList;
             if (rows != null)
                 foreach (object row in rows)
-                    if (Convert.ToString(ColumnView.GetField(row, lookup.ValueMember)) == Convert.ToString(e.Value))
-                    { e.Value = Convert.ToString(ColumnView.GetField(row, lookup.DisplayMember)); e.FormattingApplied = true; break; }
+                    if (Convert.ToString(ColumnView.GetField(row, member)) == Convert.ToString(value)) return row;
+            return null;
         }
 
         internal void ApplyPreview()
@@ -318,6 +347,18 @@ namespace DevExpress.XtraGrid
                     }
             footer.Text = string.Join("    ", parts.ToArray());
             footer.Visible = parts.Count > 0;
+        }
+    }
+
+    /// <summary>A lookup cell: a picked item commits the ValueMember of its row (Mono's combo cell
+    /// would parse the DisplayMember text shown as the value).</summary>
+    class LookUpCell : DataGridViewComboBoxCell
+    {
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+        {
+            DataGridViewComboBoxColumn column = (DataGridViewComboBoxColumn)OwningColumn;
+            object row = GridControl.FindLookUpRow(column.DataSource, column.DisplayMember, formattedValue);
+            return row != null ? ColumnView.GetField(row, column.ValueMember) : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
         }
     }
 }
@@ -544,7 +585,7 @@ namespace DevExpress.XtraGrid.Views.Base
             return copy["\u0001value"];
         }
 
-        /// <summary>Adds a row, focuses it, raises InitNewRow and commits it.</summary>
+        /// <summary>Adds a row, raises InitNewRow, commits the row and focuses it.</summary>
         public void AddNewRow()
         {
             IBindingList list = List as IBindingList;
@@ -552,9 +593,9 @@ namespace DevExpress.XtraGrid.Views.Base
             object row = list.AddNew();
             int handle = ((IList)list).IndexOf(row);
             if (handle < 0) handle = list.Count - 1;
-            FocusedRowHandle = handle;
             if (InitNewRow != null) InitNewRow(this, new InitNewRowEventArgs(handle));
             Owner.Commit(row);
+            FocusedRowHandle = handle;
             Owner.RefreshDataSource();
         }
 

@@ -13,18 +13,25 @@ namespace Telvetia.Library.License
         [DllImport("libc")]
         static extern void _exit(int status);
 
+        // Where libc can't be loaded (.NET Framework on Windows), Environment.Exit ends it.
+        static void End()
+        {
+            try { _exit(1); }
+            catch (TypeLoadException) { Environment.Exit(1); }
+        }
+
         public static void CheckLicenseKey(string software, string website, string email, IWin32Window owner)
         {
             MessageBox.Show(owner, String.Format("No valid licence key was found for {0}.\nRegister at {1} or write to {2}.", software, website, email),
                 software, MessageBoxButtons.OK, MessageBoxIcon.Stop);
-            _exit(1);
+            End();
         }
 
         public static void CheckLicenseKey(string software, IWin32Window owner)
         {
             MessageBox.Show(owner, String.Format("No valid licence key was found for {0}.", software),
                 software, MessageBoxButtons.OK, MessageBoxIcon.Stop);
-            _exit(1);
+            End();
         }
     }
 }
