@@ -64,9 +64,16 @@ namespace DevExpress.XtraEditors.Repository
         object dataSource;
         string displayMember, valueMember;
         public object DataSource { get { return dataSource; } set { dataSource = value; OnChanged(); } }
-        /// <summary>The rows listed: a binding source's own list, so that picking from it never moves
-        /// the position of the binding source, which a grid may share.</summary>
-        internal object Rows { get { System.Windows.Forms.BindingSource shared = dataSource as System.Windows.Forms.BindingSource; return shared != null ? shared.List : dataSource; } }
+        /// <summary>The rows listed: a binding source is listed through one of its own over the same
+        /// data, so that picking from it never moves the position of the one a grid may share.</summary>
+        internal object Rows
+        {
+            get
+            {
+                System.Windows.Forms.BindingSource shared = dataSource as System.Windows.Forms.BindingSource;
+                return shared != null ? new System.Windows.Forms.BindingSource(shared.DataSource, shared.DataMember) : dataSource;
+            }
+        }
         public string DisplayMember { get { return displayMember; } set { displayMember = value; OnChanged(); } }
         public string ValueMember { get { return valueMember; } set { valueMember = value; OnChanged(); } }
         public string NullText { get; set; }

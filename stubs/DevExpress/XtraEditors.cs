@@ -269,7 +269,8 @@ namespace DevExpress.XtraEditors
             setting = true;
             try
             {
-                if (editValue == null || DataSource == null) SelectedIndex = -1;
+                // A bound combo under Mono goes back to its list's current row after the first -1.
+                if (editValue == null || DataSource == null) { SelectedIndex = -1; SelectedIndex = -1; }
                 else SelectedValue = editValue;
             }
             catch (Exception) { }
@@ -284,7 +285,7 @@ namespace DevExpress.XtraEditors
         {
             base.OnSelectedValueChanged(e);
             // Only the user's choice changes EditValue; a selection that merely follows the
-            // position of the shared look-up list goes back to showing EditValue.
+            // position of its look-up list goes back to showing EditValue.
             if (setting) return;
             if (Focused && SelectedIndex >= 0) EditValue = SelectedValue;
             else if (!Focused) ShowValue();
