@@ -158,7 +158,7 @@ namespace DevExpress.XtraGrid
             finally { if (quiet) bs.RaiseListChangedEvents = true; }
         }
 
-        /// <summary>Binds the grid to the data source, through a filtered DataView when the view has a filter.</summary>
+        /// <summary>Binds the grid to the data source, through a filtered binding source of its own when the view has a filter.</summary>
         internal void Bind()
         {
             if (initializing > 0) return;
