@@ -141,9 +141,13 @@ namespace DevExpress.XtraEditors
                 try
                 {
                     decimal d;
-                    if (editValue == null) Text = "";
+                    // An empty value shows an empty box (the box's own Text ignores "").
+                    if (editValue == null) foreach (Control c in Controls) { if (c is TextBox) c.Text = ""; }
                     else if (decimal.TryParse(Convert.ToString(editValue, System.Globalization.CultureInfo.InvariantCulture), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out d))
+                    {
                         Value = Math.Max(Minimum, Math.Min(Maximum, d));
+                        UpdateEditText();
+                    }
                 }
                 finally { setting = false; }
                 if (EditValueChanged != null) EditValueChanged(this, EventArgs.Empty);
@@ -153,6 +157,12 @@ namespace DevExpress.XtraEditors
         {
             base.OnValueChanged(e);
             if (!setting) EditValue = Value;
+        }
+        // A number typed and left (Tab, a click) is the value its binding reads, as after Enter.
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            if (UserEdit) ValidateEditText();
+            base.OnValidating(e);
         }
     }
 

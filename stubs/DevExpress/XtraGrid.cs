@@ -156,6 +156,17 @@ namespace DevExpress.XtraGrid
                 if (bs != null) bs.EndEdit();
             }
             finally { if (quiet) bs.RaiseListChangedEvents = true; }
+            ShowCurrent();
+        }
+
+        /// <summary>The editors bound to the grid's binding source show its current record, or nothing when it has none.</summary>
+        void ShowCurrent()
+        {
+            BindingSource bs = list as BindingSource;
+            if (bs == null) return;
+            foreach (Binding b in bs.CurrencyManager.Bindings)
+                if (bs.Count > 0) b.ReadValue();
+                else TypeDescriptor.GetProperties(b.Control)[b.PropertyName].SetValue(b.Control, null);
         }
 
         /// <summary>Binds the grid to the data source, through a filtered binding source of its own when the view has a filter.</summary>
@@ -263,6 +274,7 @@ namespace DevExpress.XtraGrid
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
             if (View != null && View.FocusedRowHandle < 0) FocusCurrentRow(-1);
+            ShowCurrent();
             UpdateFooter();
             navigator.UpdateText();
         }
@@ -351,11 +363,21 @@ namespace DevExpress.XtraGrid
     }
 
     /// <summary>A lookup cell: a picked item commits the ValueMember of its row (Mono's combo cell
-    /// would parse the DisplayMember text shown as the value).</summary>
+    /// would parse the DisplayMember text shown as the value); an empty cell opens with no item
+    /// and stays empty unless one is picked.</summary>
     class LookUpCell : DataGridViewComboBoxCell
     {
+        public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
+        {
+            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            ComboBox box = DataGridView.EditingControl as ComboBox;
+            object value = GetValue(rowIndex);
+            if (box != null && (value == null || value == DBNull.Value)) { box.SelectedIndex = -1; box.SelectedIndex = -1; }
+        }
+
         public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
         {
+            if (string.IsNullOrEmpty(Convert.ToString(formattedValue))) return DBNull.Value;
             DataGridViewComboBoxColumn column = (DataGridViewComboBoxColumn)OwningColumn;
             object row = GridControl.FindLookUpRow(column.DataSource, column.DisplayMember, formattedValue);
             return row != null ? ColumnView.GetField(row, column.ValueMember) : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
