@@ -54,6 +54,10 @@ namespace DevExpress.XtraBars.Docking
             strip.Controls.Add(button);
             panel.Apply();
         }
+        DockStyle home = DockStyle.None;
+        int homeIndex;
+        /// <summary>Sizes the container to its shown panel. A shown panel of a side container lies over the
+        /// form's other panels, as one that slides out; hidden again, the strip goes back to its place.</summary>
         internal void Arrange()
         {
             int width = StripWidth;
@@ -62,7 +66,22 @@ namespace DevExpress.XtraBars.Docking
                 DockPanel panel = c as DockPanel;
                 if (panel != null && panel.Visible) width += panel.OriginalSize.Width > 0 ? panel.OriginalSize.Width : 250;
             }
+            if (Parent != null && width > StripWidth && (Dock == DockStyle.Left || Dock == DockStyle.Right))
+            {
+                Rectangle r = Bounds;
+                home = Dock;
+                homeIndex = Parent.Controls.GetChildIndex(this);
+                Dock = DockStyle.None;
+                Bounds = new Rectangle(home == DockStyle.Right ? r.Right - width : r.X, r.Y, width, r.Height);
+                BringToFront();
+            }
             Width = width;
+            if (width == StripWidth && home != DockStyle.None)
+            {
+                Dock = home;
+                Parent.Controls.SetChildIndex(this, homeIndex);
+                home = DockStyle.None;
+            }
             strip.Height = Height;
             foreach (Control c in strip.Controls) c.Text = ((DockPanel)c.Tag).ButtonText();
         }

@@ -97,8 +97,9 @@ namespace DevExpress.XtraDataLayout
                     if (other.Control != null && Grows(other.Control) && other.Size.Height < GrownHeight && other.Location.Y + other.Size.Height <= item.Location.Y)
                         y += GrownHeight - other.Size.Height;
                 int height = item.Control != null && Grows(item.Control) ? Math.Max(item.Size.Height, GrownHeight) : item.Size.Height;
-                Rectangle r = new Rectangle((int)(item.Location.X * scale) + AutoScrollPosition.X, y + AutoScrollPosition.Y, (int)(item.Size.Width * scale), height);
+                Rectangle r = new Rectangle((int)(item.Location.X * scale), y, (int)(item.Size.Width * scale), height);
                 placed.Add(new KeyValuePair<LayoutControlItem, Rectangle>(item, r));
+                r.Offset(AutoScrollPosition);
                 int label = item.TextVisible && item.TextSize.Width > 0 ? item.TextSize.Width + Math.Max(5, item.TextToControlDistance) : 0;
                 if (item.Control != null)
                     item.Control.Bounds = new Rectangle(r.X + label + 2, r.Y + 2, Math.Max(10, r.Width - label - 4), Grows(item.Control) ? height - 4 : item.Control.Height);
@@ -107,12 +108,13 @@ namespace DevExpress.XtraDataLayout
             AutoScrollMinSize = new Size(0, bottom);
         }
 
+        // Captions are drawn where their items are now, scrolled or not.
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
             foreach (KeyValuePair<LayoutControlItem, Rectangle> p in placed)
                 if (p.Key.TextVisible && p.Key.TextSize.Width > 0)
-                    TextRenderer.DrawText(e.Graphics, p.Key.Text, Font, new Point(p.Value.X + 2, p.Value.Y + 5), ForeColor);
+                    TextRenderer.DrawText(e.Graphics, p.Key.Text, Font, new Point(p.Value.X + 2 + AutoScrollPosition.X, p.Value.Y + 5 + AutoScrollPosition.Y), ForeColor);
         }
     }
 }
