@@ -156,7 +156,8 @@ namespace DevExpress.XtraGrid
                 if (bs != null) bs.EndEdit();
             }
             finally { if (quiet) bs.RaiseListChangedEvents = true; }
-            ShowCurrent();
+            // Other edits reach the bound editors through OnListChanged.
+            if (quiet) ShowCurrent();
         }
 
         /// <summary>The editors bound to the grid's binding source show its current record, or nothing when it has none.</summary>
