@@ -275,7 +275,9 @@ namespace DevExpress.XtraGrid
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
             if (View != null && View.FocusedRowHandle < 0) FocusCurrentRow(-1);
-            ShowCurrent();
+            // A row added leaves the current record as it was (a new one is shown once committed), so a
+            // file's rows loading one by one don't read the editors again each time.
+            if (e.ListChangedType != ListChangedType.ItemAdded) ShowCurrent();
             UpdateFooter();
             navigator.UpdateText();
         }
