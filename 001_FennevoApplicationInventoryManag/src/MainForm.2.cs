@@ -35,9 +35,10 @@ namespace Fennevo.Application.Inventory.Manager
         private void viewItemStored_InitNewRow(object sender, DevExpress.XtraGrid.Views.Grid.InitNewRowEventArgs e)
         {
             int rowHandle = e.RowHandle;
-            // The new line's ID is the current row count of the table, so a table with 5 rows
-            // gives the new line ID 5.
-            int number = inventoryData.Tables["ItemStored"].Rows.Count;
+            // The new line's ID is one above the largest ID in the table, so a table whose
+            // largest ID is 5 gives the new line ID 6, and an empty table gives 0.
+            object largest = inventoryData.Tables["ItemStored"].Compute("Max(ID)", "");
+            int number = largest == System.DBNull.Value ? 0 : Convert.ToInt32(largest) + 1;
             viewItemStored.SetRowCellValue(rowHandle, colItemStoredID, number);
             // Ties the new line to the batch currently shown in the spin edit, so it passes the
             // active filter.
@@ -48,8 +49,9 @@ namespace Fennevo.Application.Inventory.Manager
         private void viewItemReleased_InitNewRow(object sender, DevExpress.XtraGrid.Views.Grid.InitNewRowEventArgs e)
         {
             int rowHandle = e.RowHandle;
-            // The ID is taken from the ItemReleased row count, as for stored lines.
-            int number = inventoryData.Tables["ItemReleased"].Rows.Count;
+            // The ID is one above the largest ItemReleased ID, as for stored lines.
+            object largest = inventoryData.Tables["ItemReleased"].Compute("Max(ID)", "");
+            int number = largest == System.DBNull.Value ? 0 : Convert.ToInt32(largest) + 1;
             viewItemReleased.SetRowCellValue(rowHandle, colItemReleasedID, number);
             viewItemReleased.SetRowCellValue(rowHandle, colReleaseID, ReleaseIDSpinEdit.EditValue);
             gridItemReleased.RefreshDataSource();
@@ -140,8 +142,10 @@ namespace Fennevo.Application.Inventory.Manager
 
         private void barAbout_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            AboutForm form = new AboutForm();
-            form.ShowDialog();
+            using (AboutForm form = new AboutForm())
+            {
+                form.ShowDialog();
+            }
         }
 
         private void barDocumentation_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
