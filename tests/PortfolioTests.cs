@@ -256,6 +256,16 @@ namespace Fennevo.Tests
             Assert.Equal(unit, ((XYDiagram)Chart.Diagram).AxisX.DateTimeMeasureUnit);
         }
 
+        // A download asked for while another runs is left out, and the running one ends as asked.
+        [Fact]
+        public void DownloadAskedForWhileOneRunsIsLeftOut()
+        {
+            Get<TextEdit>("textSymbol").Text = "ACME";
+            Call("btnYahoo_Click", form, EventArgs.Empty);
+            Download("BOLT", new DateTime(2026, 1, 1), new DateTime(2026, 6, 30), "Daily");
+            Assert.Equal("ACME", Get<string>("stockTicker"));
+        }
+
         [Theory]
         [InlineData("SMA", "SMA", false)]
         [InlineData("EMA", "EMA", false)]

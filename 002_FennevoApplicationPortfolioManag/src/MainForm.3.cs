@@ -435,8 +435,10 @@ namespace Fennevo.Application.Portfolio.Manager
 
         private void barAbout_ItemClick(object sender, ItemClickEventArgs e)
         {
-            AboutForm aboutForm = new AboutForm();
-            aboutForm.ShowDialog();
+            using (AboutForm aboutForm = new AboutForm())
+            {
+                aboutForm.ShowDialog();
+            }
         }
         #endregion
 
@@ -524,6 +526,8 @@ namespace Fennevo.Application.Portfolio.Manager
         /// </summary>
         private void btnYahoo_Click(object sender, EventArgs e)
         {
+            // While a download runs, another is not started and the chart is left as it is.
+            if (backgroundDownloader.IsBusy) return;
             ClearCandleStickChart();
             InitCandleStickChart();
             treeIndicator.UncheckAll();
@@ -549,8 +553,8 @@ namespace Fennevo.Application.Portfolio.Manager
                 default:
                     break;
             }
-            // RunWorkerAsync throws InvalidOperationException while the worker is still busy, so a
-            // new download can start only after the previous one completes.
+            // The worker is free here, so a new download starts only after the previous one
+            // completes.
             backgroundDownloader.RunWorkerAsync();
         }
         #endregion
@@ -676,8 +680,8 @@ namespace Fennevo.Application.Portfolio.Manager
             if (e.Series.Name.Contains("Pos"))
             {
                 BarDrawOptions drawOptions = ((BarDrawOptions)e.SeriesDrawOptions);
-                RectangleGradientFillOptions gradientOptions = ((FillStyleBase)((BarDrawOptions)e.SeriesDrawOptions).FillStyle).Options as RectangleGradientFillOptions;
                 drawOptions.FillStyle.FillMode = DevExpress.XtraCharts.FillMode.Gradient;
+                RectangleGradientFillOptions gradientOptions = ((FillStyleBase)((BarDrawOptions)e.SeriesDrawOptions).FillStyle).Options as RectangleGradientFillOptions;
                 if (e.SeriesPoint.Values[0] > 0)
                 {
                     drawOptions.Color = Color.DarkGreen;
