@@ -184,6 +184,12 @@ namespace Fennevo.Tests
         public void AutoSaveSavesTheProjectOnEachTick()
         {
             MainForm form = Start();
+            // A project with no file yet is not saved, so no error shows.
+            bool shown = false;
+            ProjectSettings.Default.ProjectFile = "";
+            using (AnswerOK<Form>(dialog => shown = true))
+                Raise(form, "timer_Tick");
+            Assert.False(shown);
             string file = Path.Combine(folder, "site.dpm");
             Call(form, "SaveFile", file);
             Get<BarCheckItem>(form, "checkAutoSave").Checked = true;
@@ -323,7 +329,7 @@ namespace Fennevo.Tests
         }
 
         // Answers the next dialog of type T with OK once it is shown, after a look at it.
-        static void AnswerOK<T>(Action<T> look) where T : Form
+        static Timer AnswerOK<T>(Action<T> look) where T : Form
         {
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate
@@ -337,6 +343,7 @@ namespace Fennevo.Tests
                 }
             };
             timer.Start();
+            return timer;
         }
 
         [Fact]
@@ -373,6 +380,7 @@ namespace Fennevo.Tests
 
             Assert.True(shown);
             Assert.Equal("not a project", File.ReadAllText(file));
+            Assert.Equal("", ProjectSettings.Default.ProjectFile);
         }
 
         [Fact]

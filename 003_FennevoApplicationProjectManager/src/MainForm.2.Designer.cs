@@ -338,7 +338,7 @@ namespace Fennevo.Application.Project.Manager
 			// colTransaction
 			// 
 			this.colTransaction.FieldName = "Transaction";
-			this.colTransaction.ImageIndex = 1;
+			this.colTransaction.ImageIndex = 38;
 			this.colTransaction.Name = "colTransaction";
 			this.colTransaction.Visible = true;
 			this.colTransaction.VisibleIndex = 2;

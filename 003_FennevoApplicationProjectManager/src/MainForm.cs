@@ -195,8 +195,6 @@ namespace Fennevo.Application.Project.Manager
                 {
                     NewFile();
 
-                    Properties.Settings.Default.ProjectFile = fileName;
-
                     if (File.Exists(projectXml))
                     {
                         File.Delete(projectXml);
@@ -220,6 +218,9 @@ namespace Fennevo.Application.Project.Manager
                     }
 
                     LoadResources();
+
+                    // Only a project that loaded is the one that closing and auto-save write to.
+                    Properties.Settings.Default.ProjectFile = fileName;
                 }
                 catch (Exception ex)
                 {
@@ -440,8 +441,10 @@ namespace Fennevo.Application.Project.Manager
 
         private void barAbout_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            AboutForm form = new AboutForm();
-            form.ShowDialog();
+            using (AboutForm form = new AboutForm())
+            {
+                form.ShowDialog();
+            }
         }
 
         private void ganttTask_Leave(object sender, EventArgs e)
@@ -484,7 +487,11 @@ namespace Fennevo.Application.Project.Manager
 
         private void timer_Tick(object sender, EventArgs e)
         {
-            SaveFile(Fennevo.Application.Project.Manager.Properties.Settings.Default.ProjectFile);
+            // As on closing, a project with no file yet is not saved.
+            if (Fennevo.Application.Project.Manager.Properties.Settings.Default.ProjectFile != string.Empty)
+            {
+                SaveFile(Fennevo.Application.Project.Manager.Properties.Settings.Default.ProjectFile);
+            }
         }
 
         private void barClose_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
