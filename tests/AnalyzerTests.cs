@@ -248,11 +248,14 @@ namespace Fennevo.Tests
                 string[] columns = node.GetDisplayText(Get<DevExpress.XtraTreeList.Columns.TreeListColumn>("colDisplay")).EndsWith("Triple")
                     ? new[] { code + "-U", code + "-M", code + "-L" } : new[] { code };
 
+                // Shown twice under the same name, as by two plug-ins of one code, it keeps one
+                // series of each name.
                 node.Checked = true;
+                Call("treeIndicator_AfterCheckNode", tree, new NodeEventArgs(node));
                 Call("treeIndicator_AfterCheckNode", tree, new NodeEventArgs(node));
                 Until(() => table.Columns.Contains(columns[0]));
                 Assert.All(columns, c => Assert.NotNull(table.Columns[c]));
-                Assert.All(columns, c => Assert.NotNull(Chart.Series["ACME-Day-" + c]));
+                Assert.All(columns, c => Assert.Single(Chart.Series, s => s.Name == "ACME-Day-" + c));
                 Assert.True(Get<System.Collections.Generic.Dictionary<string, decimal[]>>("storedSignal").ContainsKey("ACME-Day-" + code));
 
                 node.Checked = false;

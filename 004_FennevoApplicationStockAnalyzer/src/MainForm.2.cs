@@ -61,9 +61,10 @@ namespace Fennevo.Application.StockAnalyzer
 
                 #region Adding balance series using default coloring and attaching to range axis
 
-                // A new series is added on every call. The name is what the lookup below and
-                // RemoveBalance use to find it again.
-                chartControl.Series.Add(new DevExpress.XtraCharts.Series(seriesName, DevExpress.XtraCharts.ViewType.Line));
+                // A series is added only when none of this name is on the chart; a repeat call sets
+                // up the one there. The name is what the lookup below and RemoveBalance use.
+                if (chartControl.Series[seriesName] == null)
+                    chartControl.Series.Add(new DevExpress.XtraCharts.Series(seriesName, DevExpress.XtraCharts.ViewType.Line));
                 DevExpress.XtraCharts.Series balanceSeries = chartControl.Series[seriesName];
 
                 // The bound table must have a "Date" column for the argument and a "Balance"
@@ -138,7 +139,8 @@ namespace Fennevo.Application.StockAnalyzer
 
                 // The range series sits on the default diagram's primary axes, so RemoveMainRange
                 // only has to remove the series itself.
-                chartControl.Series.Add(new DevExpress.XtraCharts.Series(seriesName, DevExpress.XtraCharts.ViewType.RangeArea));
+                if (chartControl.Series[seriesName] == null)
+                    chartControl.Series.Add(new DevExpress.XtraCharts.Series(seriesName, DevExpress.XtraCharts.ViewType.RangeArea));
                 DevExpress.XtraCharts.Series areaSeries = chartControl.Series[seriesName];
 
                 // The table must have a "Date" column plus the two named range columns.
@@ -186,7 +188,8 @@ namespace Fennevo.Application.StockAnalyzer
 
                 // The line sits on the default diagram's primary axes, so RemoveMainSpline only
                 // has to remove the series itself.
-                chartControl.Series.Add(new DevExpress.XtraCharts.Series(seriesName, DevExpress.XtraCharts.ViewType.Line));
+                if (chartControl.Series[seriesName] == null)
+                    chartControl.Series.Add(new DevExpress.XtraCharts.Series(seriesName, DevExpress.XtraCharts.ViewType.Line));
                 DevExpress.XtraCharts.Series lineSeries = chartControl.Series[seriesName];
 
                 lineSeries.DataSource = stockData.Tables[tableName];
@@ -291,9 +294,10 @@ namespace Fennevo.Application.StockAnalyzer
 
                 #region Adding sub line series
 
-                // A new series is added on every call under seriesName, and the lookup on the next
-                // line finds it by that name.
-                chartControl.Series.Add(new DevExpress.XtraCharts.Series(seriesName, DevExpress.XtraCharts.ViewType.Line));
+                // A series is added under seriesName unless one is there already, and the lookup on
+                // the next line finds it by that name.
+                if (chartControl.Series[seriesName] == null)
+                    chartControl.Series.Add(new DevExpress.XtraCharts.Series(seriesName, DevExpress.XtraCharts.ViewType.Line));
                 DevExpress.XtraCharts.Series areaSeries = chartControl.Series[seriesName];
 
                 // The table must have a "Date" column and the named value column.
@@ -405,7 +409,8 @@ namespace Fennevo.Application.StockAnalyzer
                 #region Adding series and attaching to axes as well as appropriate panes.
 
                 // Add upper series to the shared axes and pane
-                chartControl.Series.Add(new DevExpress.XtraCharts.Series(seriesNameU, DevExpress.XtraCharts.ViewType.Line));
+                if (chartControl.Series[seriesNameU] == null)
+                    chartControl.Series.Add(new DevExpress.XtraCharts.Series(seriesNameU, DevExpress.XtraCharts.ViewType.Line));
                 // All three lines bind to the same table, each to its own column.
                 DevExpress.XtraCharts.Series seriesU = chartControl.Series[seriesNameU];
 
@@ -429,7 +434,8 @@ namespace Fennevo.Application.StockAnalyzer
                 ((LineSeriesView)seriesU.View).LineStyle.Thickness = lineThickness;
 
                 // Add middle series to the shared axes and pane
-                chartControl.Series.Add(new DevExpress.XtraCharts.Series(seriesNameM, DevExpress.XtraCharts.ViewType.Line));
+                if (chartControl.Series[seriesNameM] == null)
+                    chartControl.Series.Add(new DevExpress.XtraCharts.Series(seriesNameM, DevExpress.XtraCharts.ViewType.Line));
                 DevExpress.XtraCharts.Series seriesM = chartControl.Series[seriesNameM];
 
                 seriesM.DataSource = stockData.Tables[tableName];
@@ -447,7 +453,8 @@ namespace Fennevo.Application.StockAnalyzer
                 ((LineSeriesView)seriesM.View).LineStyle.Thickness = lineThickness;
 
                 // Add lower series to the shared axes and pane
-                chartControl.Series.Add(new DevExpress.XtraCharts.Series(seriesNameL, DevExpress.XtraCharts.ViewType.Line));
+                if (chartControl.Series[seriesNameL] == null)
+                    chartControl.Series.Add(new DevExpress.XtraCharts.Series(seriesNameL, DevExpress.XtraCharts.ViewType.Line));
                 DevExpress.XtraCharts.Series seriesL = chartControl.Series[seriesNameL];
 
                 seriesL.DataSource = stockData.Tables[tableName];

@@ -570,7 +570,7 @@ namespace Fennevo.Application.StockAnalyzer
                     if (code == "")
                     {
                         chiName.Checked = false;
-                        return;
+                        continue;
                     }
 
 

@@ -805,8 +805,10 @@ namespace Fennevo.Application.StockAnalyzer
         }
         private void iAbout_ItemClick(object sender, ItemClickEventArgs e)
         {
-            AboutForm myForm = new AboutForm();
-            myForm.ShowDialog();
+            using (AboutForm myForm = new AboutForm())
+            {
+                myForm.ShowDialog();
+            }
         }
 #endregion
 

@@ -540,7 +540,7 @@ namespace Fennevo.Application.StockAnalyzer
             toolTipItem4.Text = "Immediately close the software";
             superToolTip4.Items.Add(toolTipTitleItem4);
             superToolTip4.Items.Add(toolTipItem4);
-            this.iExit.DropDownSuperTip = superToolTip4;
+            this.iExit.SuperTip = superToolTip4;
             this.iExit.Hint = "Closes this program after prompting you to save unsaved data";
             this.iExit.Id = 20;
             this.iExit.ImageIndex = 6;
