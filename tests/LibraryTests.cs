@@ -158,6 +158,7 @@ namespace Fennevo.Tests
             Assert.Equal("http://www.finviz.com/chart.ashx?t=AAPL&ty=c&ta=0&p=w", finViz.GetChartURL("AAPL", FinViz.ChartType.Advanced, FinViz.TimeFrame.Weekly).ToString());
             Assert.Equal("http://www.finviz.com/publish/150314/sp500_large1657.png", finViz.GetMapURL("03/15/2014", FinViz.MapOption.SP500).ToString());
             Assert.EndsWith("ta_topgainers", finViz.GetQuotesBySignalURL(FinViz.Analysis.Overview, FinViz.Signal.TopGainers).ToString());
+            Assert.EndsWith("ta_earningsbefore", finViz.GetQuotesBySignalURL(FinViz.Analysis.Overview, FinViz.Signal.EarningsBefore).ToString());
             Assert.Equal("http://www.eoddata.com/Data/symbollist.aspx?e=NASDAQ",
                 new EODDataDotCom().GetSymbolListURL(EODDataDotCom.StockExchange.NASDAQStockExchange).ToString());
         }

@@ -307,7 +307,7 @@ namespace Fennevo.Library.DataFeeder
                     temp2 = "ta_upgrades";
                     break;
                 case Signal.EarningsBefore:
-                    temp2 = "ta_earnigsbefore";
+                    temp2 = "ta_earningsbefore";
                     break;
                 case Signal.EarningsAfter:
                     temp2 = "ta_earningsafter";
