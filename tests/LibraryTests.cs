@@ -64,6 +64,19 @@ namespace Fennevo.Tests
         }
 
         [Fact]
+        public void CommodityChannelIndexUsesTheMeanDeviation()
+        {
+            // High = Low = Close, so the typical price is the close; a flat window gives 0.
+            var closes = new decimal[] { 13, 10, 7, 10, 10, 10, 13 };
+            var cci = new CCI { Close = closes, High = closes, Low = closes, Param1 = 3 };
+            cci.Calculate();
+            var plugin = new Plugins.CCI { Close = closes, High = closes, Low = closes, Period = 3 };
+            plugin.Calculate();
+            Assert.Equal(new decimal[] { 100, 50, -100, 0, -50, 0, 0 }, cci.MBand);
+            Assert.Equal(cci.MBand, plugin.MBand);
+        }
+
+        [Fact]
         public void RateOfChangeIsAPercentAndSetsItsLevels()
         {
             var roc = new ROC { Close = new decimal[] { 110, 105, 100, 100 }, Param1 = 2 };

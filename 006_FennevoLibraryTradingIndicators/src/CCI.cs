@@ -100,7 +100,7 @@ namespace Fennevo.Library.Trading.Indicators
                 }
 
                 // The moving average spans the current bar and the period - 1 older bars.
-                for (int i = 0; i < Close.Count() - period; i++)
+                for (int i = 0; i <= Close.Count() - period; i++)
                 {
                     var sum = 0.0;
                     for (int j = 0; j < period; j++)
@@ -110,22 +110,27 @@ namespace Fennevo.Library.Trading.Indicators
                     SMA[i] = sum / period;                  
                 }
                 
-                var diffsquares = 0.0;
-                for (int i = 0; i < Close.Count() - period; i++)
+                var absdiffs = 0.0;
+                for (int i = 0; i <= Close.Count() - period; i++)
                 {
-                    // This deviation is taken from Close against the typical-price average, from
-                    // one bar's squared difference.
-                    diffsquares = Math.Pow((Convert.ToDouble(Close[i]) - SMA[i]), 2.0);
-                    MeanDev[i] = Math.Sqrt(diffsquares / (period - 1));   
+                    // The mean deviation is the average distance of the window's typical prices
+                    // from their average.
+                    absdiffs = 0.0;
+                    for (int j = 0; j < period; j++)
+                    {
+                        absdiffs = absdiffs + Math.Abs(Typical[i + j] - SMA[i]);
+                    }
+                    MeanDev[i] = absdiffs / period;   
                 }
 
 
-                for (int i = 0; i < Close.Count() - period; i++)
+                for (int i = 0; i <= Close.Count() - period; i++)
                 {
 
-                    // The 0.015 factor scales the index; when MeanDev is 0 the double division
-                    // gives infinity or NaN and Convert.ToDecimal throws.
-                    MBand[i] = Convert.ToDecimal((Typical[i] - SMA[i]) / (0.015 * MeanDev[i]));
+                    // The 0.015 factor scales the index; a flat window, where MeanDev is 0, would
+                    // divide by zero, so its index stays 0.
+                    if (MeanDev[i] != 0)
+                        MBand[i] = Convert.ToDecimal((Typical[i] - SMA[i]) / (0.015 * MeanDev[i]));
                 }
 
 

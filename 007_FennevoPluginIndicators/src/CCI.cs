@@ -137,9 +137,9 @@ namespace Fennevo.Plugin.Indicators
                     // The division is done in decimal before conversion to double.
                     avgClose[i] = Convert.ToDouble((High[i] + Low[i] + Close[i]) / 3);
                 }
-                // Forward window over i to i+period-1. The last Period slots of every output stay
-                // 0.
-                for (int i = 0; i < Close.Count() - period; i++)
+                // Forward window over i to i+period-1. The last Period - 1 slots of every output
+                // stay 0.
+                for (int i = 0; i <= Close.Count() - period; i++)
                 {
                     double temp = 0;
                     for (int j = 0; j < period; j++)
@@ -149,17 +149,21 @@ namespace Fennevo.Plugin.Indicators
                     avg[i] = temp / period;
                 }
                 double stemp = 0;
-                for (int i = 0; i < Close.Count() - period; i++)
+                for (int i = 0; i <= Close.Count() - period; i++)
                 {
-                    stemp = Math.Pow((Convert.ToDouble(Close[i]) - avg[i]), 2);
-                    // When Period is 1 the divisor is 0, which gives Infinity or NaN.
-                    stdev[i] = Math.Sqrt(stemp / (period - 1));
+                    // stdev holds the mean deviation: the average distance of the window's
+                    // typical prices from their average.
+                    stemp = 0;
+                    for (int j = 0; j < period; j++)
+                    {
+                        stemp += Math.Abs(avgClose[i + j] - avg[i]);
+                    }
+                    stdev[i] = stemp / period;
                 }
-                for (int i = 0; i < Close.Count() - period; i++)
+                for (int i = 0; i <= Close.Count() - period; i++)
                 {
-                    // A stdev of 0 makes this division non-finite. Convert.ToDecimal then throws
-                    // OverflowException.
-                    MBand[i] = Convert.ToDecimal((avgClose[i] - avg[i]) / (0.015 * stdev[i]));
+                    // A flat window, where stdev is 0, would divide by zero, so its index stays 0.
+                    if (stdev[i] != 0) { MBand[i] = Convert.ToDecimal((avgClose[i] - avg[i]) / (0.015 * stdev[i])); }
                 }
 
             }
