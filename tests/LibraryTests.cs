@@ -49,15 +49,16 @@ namespace Fennevo.Tests
         [Fact]
         public void BollingerBandsSpreadAroundTheAverage()
         {
-            var closes = new decimal[] { 12, 8, 10, 10 };
-            var bb = new BB { Close = closes, Param1 = 2, Param2 = 2 };
+            // Windows 12, 10, 8 and 10, 8, 9: averages 10 and 9, deviations 2 and 1.
+            var closes = new decimal[] { 12, 10, 8, 9 };
+            var bb = new BB { Close = closes, Param1 = 3, Param2 = 2 };
             bb.Calculate();
             Assert.Equal(new decimal[] { 14, 11, 0, 0 }, bb.UBand);
             Assert.Equal(new decimal[] { 10, 9, 0, 0 }, bb.MBand);
             Assert.Equal(new decimal[] { 6, 7, 0, 0 }, bb.LBand);
 
             // The plug-in's width is its MLevel.
-            var plugin = new Plugins.BB { Close = closes, Period = 2, MLevel = 2 };
+            var plugin = new Plugins.BB { Close = closes, Period = 3, MLevel = 2 };
             plugin.Calculate();
             Assert.Equal(bb.UBand, plugin.UBand);
             Assert.Equal(bb.LBand, plugin.LBand);

@@ -78,8 +78,8 @@ namespace Fennevo.Library.Trading.Indicators
                 double[] STD = new double[Close.Count()];
 
                 // Each SMA averages Close[i] through Close[i + period - 1], the current bar and
-                // older ones; entries from Close.Count() - period on stay 0.
-                for (int i = 0; i < Close.Count() - period; i++)
+                // older ones; entries from Close.Count() - period + 1 on stay 0.
+                for (int i = 0; i <= Close.Count() - period; i++)
                 {
                     var sum = 0.0;
                     for (int j = 0; j < period; j++)
@@ -90,14 +90,19 @@ namespace Fennevo.Library.Trading.Indicators
                 }
 
                 var diffsquares = 0.0;
-                for (int k = 0; k < Close.Count() - period; k++)
+                for (int k = 0; k <= Close.Count() - period; k++)
                 {
-                    diffsquares = Math.Pow((Convert.ToDouble(Close[k]) - SMA[k]), 2.0);
+                    // Sums the squared differences of the window's closes from its average.
+                    diffsquares = 0.0;
+                    for (int j = 0; j < period; j++)
+                    {
+                        diffsquares = diffsquares + Math.Pow((Convert.ToDouble(Close[k + j]) - SMA[k]), 2.0);
+                    }
                     // Divides by period - 1, so a period of 1 divides by zero.
                     STD[k] = Math.Sqrt(diffsquares / (period - 1));
                 }
 
-                for (int x = 0; x < Close.Count() - period; x++)
+                for (int x = 0; x <= Close.Count() - period; x++)
                 {
                     // With SMA 100, STD 2 and bandwidth 2 the bands are 104, 100 and 96.
                     UBand[x] = Convert.ToDecimal(SMA[x] + bandwidth * STD[x]);

@@ -145,7 +145,8 @@ namespace Fennevo.Plugin.Indicators
 
         /// <summary>
         /// Reads only Close. With null Close nothing is reassigned, so any bands from an earlier
-        /// run stay in place. Outputs always have Close's length, and the last Period slots stay 0.
+        /// run stay in place. Outputs always have Close's length, and the last Period - 1 slots
+        /// stay 0.
         /// </summary>
         public void Calculate()
         {
@@ -160,9 +161,9 @@ namespace Fennevo.Plugin.Indicators
                 double[] avg = new double[Close.Count()];
                 double[] stdev = new double[Close.Count()];
                 // The window runs forward from i, over i to i+period-1, so i stops at Count -
-                // period to stay in range. With Period >= Count nothing is filled and every band
+                // period to stay in range. With Period > Count nothing is filled and every band
                 // stays 0.
-                for (int i = 0; i < Close.Count() - period; i++)
+                for (int i = 0; i <= Close.Count() - period; i++)
                 {
                     double temp = 0;
                     for (int j = 0;j < period;j++)
@@ -173,14 +174,19 @@ namespace Fennevo.Plugin.Indicators
                     avg[i] = temp / period;
                 }
                 double stemp = 0;
-                for(int i = 0;i < Close.Count() - period;i++)
+                for(int i = 0;i <= Close.Count() - period;i++)
                 {
-                    stemp = Math.Pow((Convert.ToDouble(Close[i])-avg[i]),2);
+                    // Sums the squared differences of the window's closes from its average.
+                    stemp = 0;
+                    for (int j = 0;j < period;j++)
+                    {
+                        stemp += Math.Pow((Convert.ToDouble(Close[i + j])-avg[i]),2);
+                    }
                     // When Period is 1 the divisor is 0, which yields Infinity or NaN.
                     // Convert.ToDecimal then throws OverflowException.
                     stdev[i] = Math.Sqrt(stemp/(period-1));
                 }
-                for (int i = 0; i < Close.Count() - period; i++)
+                for (int i = 0; i <= Close.Count() - period; i++)
                 {
                     // With mlevel 4, avg 11 and stdev 0.5, the bands come out as 13, 11 and 9.
                     UBand[i] = Convert.ToDecimal(avg[i] + (double)mlevel*stdev[i]);
