@@ -55,10 +55,10 @@ namespace Fennevo.Library.Trading.Indicators
                 period = 7;
             }
 
-            int bandwidth;
+            double bandwidth;
             if (Param2 != 0)
             {
-                bandwidth = Convert.ToInt32(Param2);
+                bandwidth = Convert.ToDouble(Param2);
             }
             else
             {
