@@ -78,6 +78,26 @@ namespace Fennevo.Tests
         }
 
         [Fact]
+        public void IndexesAreAHundredWhereNothingFalls()
+        {
+            // Only the newest window has a fall (18 to 12); the older windows only rise.
+            var closes = new decimal[] { 12, 18, 12, 11, 10 };
+            var volume = new decimal[] { 1, 1, 1, 1, 1 };
+            var rsi = new RSI { Close = closes, Param1 = 2 };
+            rsi.Calculate();
+            var mfi = new MFI { Close = closes, High = closes, Low = closes, Volume = volume, Param1 = 2 };
+            mfi.Calculate();
+            var pluginRsi = new Plugins.RSI { Close = closes, Period = 2 };
+            pluginRsi.Calculate();
+            var pluginMfi = new Plugins.MFI { Close = closes, High = closes, Low = closes, Volume = volume, Period = 2 };
+            pluginMfi.Calculate();
+            Assert.Equal(new decimal[] { 50, 100, 100, 0, 0 }, rsi.MBand);
+            Assert.Equal(new decimal[] { 60, 100, 100, 0, 0 }, mfi.MBand);
+            Assert.Equal(rsi.MBand, pluginRsi.MBand);
+            Assert.Equal(mfi.MBand, pluginMfi.MBand);
+        }
+
+        [Fact]
         public void RateOfChangeIsAPercentAndSetsItsLevels()
         {
             var roc = new ROC { Close = new decimal[] { 110, 105, 100, 100 }, Param1 = 2 };

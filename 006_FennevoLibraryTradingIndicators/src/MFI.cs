@@ -89,8 +89,8 @@ namespace Fennevo.Library.Trading.Indicators
                 MBand = new decimal[Close.Count()];
                 LBand = new decimal[Close.Count()];
 
-                // ratio persists across bars, so a window with zero negative flow reuses the
-                // previous window's ratio.
+                // ratio is set and read only for windows with negative flow; a window without any
+                // gives 100.
                 decimal ratio = 0;
 
                 for (int i = 0; i < Close.Count(); i++)
@@ -135,9 +135,8 @@ namespace Fennevo.Library.Trading.Indicators
                     // feeding the PosIdx and NegIdx conditions.
                     UBand[i] = _sumPosMF / 1000000;
 
-                    // ++ratio changes ratio itself, so the next window that skips the division
-                    // starts from ratio + 1; with ratio 3 MBand is 75.
-                    MBand[i] = 100 - (100 / (++ratio));
+                    // With ratio 3 MBand is 75.
+                    MBand[i] = _sumNegMF != 0 ? 100 - (100 / (ratio + 1)) : 100;
 
                     LBand[i] = _sumNegMF / 1000000;
                 }

@@ -137,14 +137,13 @@ namespace Fennevo.Library.Trading.Indicators {
                     upclosema[i] = sumupclose / Period;
                     dnclosema[i] = sumdnclose / Period;
 
-                    // When there are no down moves rs stays 0, so RSI comes out 0 rather than 100;
-                    // for example up average 2 and down average 1 give rs 2 and RSI 100 - 100/3 =
-                    // 66.67.
+                    // When there are no down moves RSI is 100; for example up average 2 and down
+                    // average 1 give rs 2 and RSI 100 - 100/3 = 66.67.
                     if (dnclosema[i] != 0)
                         rs = upclosema[i] / dnclosema[i];
 
 
-                    rsival[i] = 100 - (100 / (rs + 1));
+                    rsival[i] = dnclosema[i] != 0 ? 100 - (100 / (rs + 1)) : 100;
 
 
                     UBand[i] = upclosema[i];

@@ -158,8 +158,8 @@ namespace Fennevo.Plugin.Indicators
                 UBand = new decimal[Close.Count()];
                 MBand = new decimal[Close.Count()];
                 LBand = new decimal[Close.Count()];
-                // MR is declared outside the loop. When a window's NMFSum is 0, MR keeps the ratio
-                // from the previous window, or 0 for the first one. With MR at 0, MBand becomes 0.
+                // MR is declared outside the loop and read only for windows whose NMFSum is not 0;
+                // a window without negative flow gives 100.
                 decimal MR=0; // Money Ratio
                 
                 for (int i = 0;i< Close.Count(); i++)
@@ -201,7 +201,7 @@ namespace Fennevo.Plugin.Indicators
                     // 2,500,000 shows as 2.5.
                     UBand[i] = PMFSum / 1000000;
                     // Example: a ratio of 3 gives 100 - 100 / 4 = 75.
-                    MBand[i] = 100 - 100 / (1 + MR);
+                    MBand[i] = NMFSum != 0 ? 100 - 100 / (1 + MR) : 100;
                     LBand[i] = NMFSum / 1000000;
                 }
 

@@ -156,7 +156,7 @@ namespace Fennevo.Plugin.Indicators
                     plusDI[i] = plussum / period;
                     minusDI[i] = minussum / period;
                     // Guards the division when there are no losses in the window. In that case
-                    // calc stays zero.
+                    // the index is 100.
                     if (minussum != 0)
                     {
                         calc = plusDI[i] / minusDI[i];
@@ -164,7 +164,7 @@ namespace Fennevo.Plugin.Indicators
                     // ++calc forms 1 + RS before the division, giving 100 - 100 / (1 + RS). For
                     // example, average gain 2 and average loss 1 give RS 2 and 100 - 100 / 3 ≈
                     // 66.67.
-                    rsbase[i] = 100 - (100 / (++calc));
+                    rsbase[i] = minussum != 0 ? 100 - (100 / (++calc)) : 100;
 
                     // UBand carries average gains, MBand the index value and LBand average losses,
                     // all aligned to the window start i.
