@@ -31,8 +31,23 @@ namespace Fennevo.Tests
                 Assert.Equal(11m, band[0]);
                 Assert.Equal(12m, band[1]);
                 Assert.Equal(38m / 3, band[2]);
-                Assert.Equal(0m, band[3]);
+                Assert.Equal(13m, band[3]);
+                Assert.Equal(0m, band[4]);
             }
+
+            // The last full window, 13, 14, 12, is weighted 3, 2, 1 by TMA and 1, 0.5, 0.25 by EMA.
+            var tma = new TMA { Close = Closes, Param1 = 3 };
+            tma.Calculate();
+            var ema = new EMA { Close = Closes, Param1 = 3 };
+            ema.Calculate();
+            var pluginTma = new Plugins.TMA { Close = Closes, Period = 3 };
+            pluginTma.Calculate();
+            var pluginEma = new Plugins.EMA { Close = Closes, Period = 3 };
+            pluginEma.Calculate();
+            Assert.Equal(79m / 6, tma.MBand[3]);
+            Assert.Equal(23m / 1.75m, ema.MBand[3]);
+            Assert.Equal(tma.MBand, pluginTma.MBand);
+            Assert.Equal(ema.MBand, pluginEma.MBand);
         }
 
         [Fact]

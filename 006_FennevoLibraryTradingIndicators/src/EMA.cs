@@ -59,7 +59,7 @@ namespace Fennevo.Library.Trading.Indicators
 
                 // Each value is a weighted mean over a fixed window of period bars, newest
                 // weighted 1 and older ones by powers of 1 - alpha.
-                for (int i = 0; i < Close.Count() - period; i++)
+                for (int i = 0; i <= Close.Count() - period; i++)
                 {
                      decimal divisor = 0.0m;
                      decimal dividend = 0.0m;

@@ -82,9 +82,9 @@ namespace Fennevo.Library.Trading.Indicators {
 
                 MBand = new decimal[this.Close.Count()];
 
-                // Only Count - Period windows fit, so trailing entries stay zero; with Period 3
-                // and closes 1, 2, 3 the first value is 2.
-                for (int i = 0; i < this.Close.Count() - Period; i++) {
+                // Only Count - Period + 1 windows fit, so trailing entries stay zero; with Period
+                // 3 and closes 1, 2, 3 the first value is 2.
+                for (int i = 0; i <= this.Close.Count() - Period; i++) {
 
                     decimal value = 0;
 

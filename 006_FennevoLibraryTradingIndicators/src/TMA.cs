@@ -81,7 +81,7 @@ namespace Fennevo.Library.Trading.Indicators {
 
                 MBand = new decimal[this.Close.Count()];
 
-                for (int i = 0; i < this.Close.Count() - Period; i++) {
+                for (int i = 0; i <= this.Close.Count() - Period; i++) {
 
                     decimal value = 0;
                     decimal weight = 0;

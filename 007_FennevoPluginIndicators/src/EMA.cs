@@ -149,9 +149,9 @@ namespace Fennevo.Plugin.Indicators
                 MBand = new decimal[Close.Count()];
                 // Example: with period 14, alpha = 2 / 15, about 0.1333.
                 double alpha = 2.0 / (period + 1);
-                // Forward window over i to i+period-1. The trailing Period slots stay 0, and a
-                // null Close leaves MBand untouched.
-                for (int i = 0; i < Close.Count() -period; i++)
+                // Forward window over i to i+period-1. The trailing Period - 1 slots stay 0, and
+                // a null Close leaves MBand untouched.
+                for (int i = 0; i <= Close.Count() -period; i++)
                 {
                     decimal temp = 0;
                     decimal Div = 0;

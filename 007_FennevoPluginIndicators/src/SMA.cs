@@ -147,9 +147,9 @@ namespace Fennevo.Plugin.Indicators
             if (Close != null)
             {
                 MBand = new decimal[Close.Count()];
-                // The window runs forward from i, over i to i+period-1. The final Period slots
-                // stay 0, and when Period >= Count nothing is computed.
-                for (int i = 0; i < Close.Count() - period; i++)
+                // The window runs forward from i, over i to i+period-1. The final Period - 1
+                // slots stay 0, and when Period > Count nothing is computed.
+                for (int i = 0; i <= Close.Count() - period; i++)
                 {
                     decimal temp = 0;
                     for (int j = 0; j < period; j++)

@@ -147,8 +147,8 @@ namespace Fennevo.Plugin.Indicators
             if (Close != null)
             {
                 MBand = new decimal[Close.Count()];
-                // Forward window over i to i+period-1. The last Period slots stay 0.
-                for (int i = 0; i< Close.Count()-period; i++)
+                // Forward window over i to i+period-1. The last Period - 1 slots stay 0.
+                for (int i = 0; i<= Close.Count()-period; i++)
                 {
                     decimal temp = 0;
                     decimal Div = 0;
