@@ -113,6 +113,21 @@ namespace Fennevo.Tests
         }
 
         [Fact]
+        public void StochasticSmoothsFullWindowsOnly()
+        {
+            // Raw %K of the four full windows: 50, 25, 75, 50; each value smooths three of them.
+            var closes = new decimal[] { 11, 10, 12, 11, 10, 12 };
+            var high = closes.Select(c => c + 1).ToArray();
+            var low = closes.Select(c => c - 1).ToArray();
+            var sto = new STO { Close = closes, High = high, Low = low, Param1 = 3 };
+            sto.Calculate();
+            var plugin = new Plugins.STO { Close = closes, High = high, Low = low, Period = 3 };
+            plugin.Calculate();
+            Assert.Equal(new decimal[] { 50, 50, 0, 0, 0, 0 }, sto.MBand);
+            Assert.Equal(sto.MBand, plugin.MBand);
+        }
+
+        [Fact]
         public void RateOfChangeIsAPercentAndSetsItsLevels()
         {
             var roc = new ROC { Close = new decimal[] { 110, 105, 100, 100 }, Param1 = 2 };

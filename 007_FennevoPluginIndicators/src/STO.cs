@@ -151,8 +151,8 @@ namespace Fennevo.Plugin.Indicators
                 Decimal[] K = new Decimal[Close.Count()];
                 Decimal[] Kma = new Decimal[Close.Count()];
                 MBand = new decimal[Close.Count()];
-                // Each window covers i to i+period-1. The trailing Period entries of K stay 0.
-                for (int i = 0; i < Close.Count() - period; i++)
+                // Each window covers i to i+period-1. The trailing Period - 1 entries of K stay 0.
+                for (int i = 0; i <= Close.Count() - period; i++)
                 {
                     decimal[] tempL = new decimal[period];
                     decimal[] tempH = new decimal[period];
@@ -168,9 +168,9 @@ namespace Fennevo.Plugin.Indicators
                     if (maxTemp != minTemp) { K[i] = 100 * (Close[i] - minTemp) / (maxTemp - minTemp); }
                     
                 }
-                // Forward 3-point average. The last 3 slots of MBand stay 0, and averages near the
-                // tail take in zeros left in K.
-                for (int i = 0; i < Close.Count() - 3; i++)
+                // Forward 3-point average of K entries from full windows only, so the last
+                // Period + 1 slots of MBand stay 0.
+                for (int i = 0; i <= Close.Count() - period - 2; i++)
                 {
                     decimal temp = 0;
                     for (int j = 0; j < 3; j++)
