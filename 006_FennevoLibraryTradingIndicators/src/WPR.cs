@@ -103,7 +103,7 @@ namespace Fennevo.Library.Trading.Indicators {
 
 
                 // Calculate the RAW %K
-                for (int i = 0; i < this.Close.Count() - Period; i++) {
+                for (int i = 0; i <= this.Close.Count() - Period; i++) {
 
                     decimal[] LowArray = new decimal[Period];
                     decimal[] HighArray = new decimal[Period];
@@ -128,8 +128,8 @@ namespace Fennevo.Library.Trading.Indicators {
 
 
 
-                // Calculate the MAIN %K
-                for (int i = 0; i < this.Close.Count() - 3; i++) {
+                // Calculate the MAIN %K from the three raw values i..i+2 of full windows
+                for (int i = 0; i <= this.Close.Count() - Period - 2; i++) {
 
                     decimal sum = 0;
 

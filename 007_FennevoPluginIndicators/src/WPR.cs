@@ -152,8 +152,8 @@ namespace Fennevo.Plugin.Indicators
                 Decimal[] R = new Decimal[Close.Count()];
                 Decimal[] Rma = new Decimal[Close.Count()];
                 MBand = new decimal[Close.Count()];
-                // Each window covers i to i+period-1, so the last Period entries of R stay 0.
-                for (int i = 0;i<Close.Count()-period;i++)
+                // Each window covers i to i+period-1, so the last Period - 1 entries of R stay 0.
+                for (int i = 0;i<=Close.Count()-period;i++)
                 {
                     decimal[] tempL = new decimal[period];
                     decimal[] tempH = new decimal[period];
@@ -169,9 +169,9 @@ namespace Fennevo.Plugin.Indicators
                     if (maxTemp != minTemp) { R[i] = -100 * (maxTemp - Close[i]) / (maxTemp - minTemp); }
                     
                 }
-                // A 3-point forward smoothing of R. The entries i+1 and i+2 are the ones read,
-                // which is why i stops 3 short of the end.
-                for (int i = 0;i < Close.Count()-3;i++)
+                // A 3-point forward smoothing of R. The entries i+1 and i+2 are read too, so i
+                // stops where i+2 is the last filled R entry; the last Period + 1 slots stay 0.
+                for (int i = 0;i <= Close.Count()-period-2;i++)
                 {
                     decimal temp = 0;
                     for(int j = 0;j < 3;j++)
