@@ -51,7 +51,7 @@ namespace Fennevo.Library.Trading.Indicators
             // Defaults are 10, 0 and -10 for the upper, middle and lower levels in price units.
             if (Param2 != 0)
             {
-                ULevel = Convert.ToInt32(Param2);
+                ULevel = Param2;
             }
             else
             {
@@ -60,7 +60,7 @@ namespace Fennevo.Library.Trading.Indicators
 
             if (Param3 != 0)
             {
-                MLevel = Convert.ToInt32(Param3);
+                MLevel = Param3;
             }
             else
             {
@@ -69,7 +69,7 @@ namespace Fennevo.Library.Trading.Indicators
 
             if (Param4 != 0)
             {
-                LLevel = Convert.ToInt32(Param4);
+                LLevel = Param4;
             }
             else
             {
