@@ -409,8 +409,7 @@ namespace Fennevo.Application.Inventory.Manager
                             // A row with no ItemID becomes a new root node in the item tree. The
                             // node's Id is the row index into Item; the table hands out the ItemID.
                             treeItem.FocusedNode = treeItem.AppendNode(null, null);
-                            int nid = treeItem.FocusedNode.Id;
-                            System.Data.DataRow itemRow = inventoryData.Tables["Item"].Rows[nid];
+                            System.Data.DataRow itemRow = inventoryData.Tables["Item"].Rows[treeItem.FocusedNode.Id];
                             itemRow["LocationID"] = row["LocationID"];
                             itemRow["Number"] = row["Number"];
                             itemRow["Name"] = row["Name"];
