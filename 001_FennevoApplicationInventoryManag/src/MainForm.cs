@@ -397,12 +397,12 @@ namespace Fennevo.Application.Inventory.Manager
                         if (row["ItemID"] != System.DBNull.Value) // Item Exists
                         {
                             // Only the first Item row matching the ItemID is updated.
-                            System.Data.DataRow[] itemRow = inventoryData.Tables["Item"].Select("ItemID = " + Convert.ToString(row["ItemID"]));
+                            System.Data.DataRow[] itemRows = inventoryData.Tables["Item"].Select("ItemID = " + Convert.ToString(row["ItemID"]));
                             // This must run before the next line, because InitQuantity keeps the
                             // count from before this receipt. Example: CurrQuantity 10 and
                             // AddedQty 5 give InitQuantity 10 and CurrQuantity 15.
-                            itemRow[0]["InitQuantity"] = itemRow[0]["CurrQuantity"];
-                            itemRow[0]["CurrQuantity"] = Convert.ToDecimal(itemRow[0]["CurrQuantity"]) + Convert.ToDecimal(row["AddedQty"]);
+                            itemRows[0]["InitQuantity"] = itemRows[0]["CurrQuantity"];
+                            itemRows[0]["CurrQuantity"] = Convert.ToDecimal(itemRows[0]["CurrQuantity"]) + Convert.ToDecimal(row["AddedQty"]);
                         }
                         else // New Item
                         {
@@ -449,12 +449,12 @@ namespace Fennevo.Application.Inventory.Manager
                     {
                         if (row["ItemID"] != System.DBNull.Value) // Items to subtract currQuantity
                         {
-                            System.Data.DataRow[] itemRow = inventoryData.Tables["Item"].Select("ItemID = " + Convert.ToString(row["ItemID"]));
+                            System.Data.DataRow[] itemRows = inventoryData.Tables["Item"].Select("ItemID = " + Convert.ToString(row["ItemID"]));
                             // As on receipt, the previous count is kept before it changes.
                             // Example: CurrQuantity 10 and SubtractedQty 3 give InitQuantity 10
                             // and CurrQuantity 7.
-                            itemRow[0]["InitQuantity"] = itemRow[0]["CurrQuantity"];
-                            itemRow[0]["CurrQuantity"] = Convert.ToDecimal(itemRow[0]["CurrQuantity"]) - Convert.ToDecimal(row["SubtractedQty"]);
+                            itemRows[0]["InitQuantity"] = itemRows[0]["CurrQuantity"];
+                            itemRows[0]["CurrQuantity"] = Convert.ToDecimal(itemRows[0]["CurrQuantity"]) - Convert.ToDecimal(row["SubtractedQty"]);
                         }
                     }
                 }
