@@ -59,15 +59,13 @@ namespace Fennevo.Application.Inventory.Manager
 
         private void viewStore_InitNewRow(object sender, DevExpress.XtraGrid.Views.Grid.InitNewRowEventArgs e)
         {
-            int rowHandle = e.RowHandle;
-            viewStore.SetRowCellValue(rowHandle, colStoredDate, DateTime.Today);
+            viewStore.SetRowCellValue(e.RowHandle, colStoredDate, DateTime.Today);
             gridStore.RefreshDataSource();
         }
 
         private void viewRelease_InitNewRow(object sender, DevExpress.XtraGrid.Views.Grid.InitNewRowEventArgs e)
         {
-            int rowHandle = e.RowHandle;
-            viewRelease.SetRowCellValue(rowHandle, colReleasedDate, DateTime.Today);
+            viewRelease.SetRowCellValue(e.RowHandle, colReleasedDate, DateTime.Today);
             gridRelease.RefreshDataSource();
         }
 
