@@ -38,8 +38,8 @@ namespace Fennevo.Application.Inventory.Manager
             // The new line's ID is one above the largest ID in the table, so a table whose
             // largest ID is 5 gives the new line ID 6, and an empty table gives 0.
             object largest = inventoryData.Tables["ItemStored"].Compute("Max(ID)", "");
-            int number = largest == System.DBNull.Value ? 0 : Convert.ToInt32(largest) + 1;
-            viewItemStored.SetRowCellValue(rowHandle, colItemStoredID, number);
+            int nextID = largest == System.DBNull.Value ? 0 : Convert.ToInt32(largest) + 1;
+            viewItemStored.SetRowCellValue(rowHandle, colItemStoredID, nextID);
             // Ties the new line to the batch currently shown in the spin edit, so it passes the
             // active filter.
             viewItemStored.SetRowCellValue(rowHandle, colStoreID, StoreIDSpinEdit.EditValue);
@@ -51,8 +51,8 @@ namespace Fennevo.Application.Inventory.Manager
             int rowHandle = e.RowHandle;
             // The ID is one above the largest ItemReleased ID, as for stored lines.
             object largest = inventoryData.Tables["ItemReleased"].Compute("Max(ID)", "");
-            int number = largest == System.DBNull.Value ? 0 : Convert.ToInt32(largest) + 1;
-            viewItemReleased.SetRowCellValue(rowHandle, colItemReleasedID, number);
+            int nextID = largest == System.DBNull.Value ? 0 : Convert.ToInt32(largest) + 1;
+            viewItemReleased.SetRowCellValue(rowHandle, colItemReleasedID, nextID);
             viewItemReleased.SetRowCellValue(rowHandle, colReleaseID, ReleaseIDSpinEdit.EditValue);
             gridItemReleased.RefreshDataSource();
         }
