@@ -563,39 +563,39 @@ namespace Fennevo.Application.Portfolio.Manager
 
         private decimal[] GetHigh(string tableName)
         {
-            decimal[] lheight = new decimal[stockData.Tables[tableName].Rows.Count];
+            decimal[] high = new decimal[stockData.Tables[tableName].Rows.Count];
             int i = 0;
             foreach (DataRow row in stockData.Tables[tableName].Rows)
             {
-                lheight[i] = Convert.ToDecimal(row["High"]);
+                high[i] = Convert.ToDecimal(row["High"]);
                 i++;
             }
-            return lheight;
+            return high;
         }
 
         private decimal[] GetClose(string tableName)
-        {
-            decimal[] open = new decimal[stockData.Tables[tableName].Rows.Count];
-            int i = 0;
-            foreach (DataRow row in stockData.Tables[tableName].Rows)
-            {
-                open[i] = Convert.ToDecimal(row["Close"]);
-                i++;
-            }
-            return open;
-        }
-
-        private decimal[] GetVolume(string tableName)
         {
             decimal[] close = new decimal[stockData.Tables[tableName].Rows.Count];
             int i = 0;
             foreach (DataRow row in stockData.Tables[tableName].Rows)
             {
-                // Volume is returned as decimal so that it can be used alongside the price arrays.
-                close[i] = Convert.ToDecimal(row["Volume"]);
+                close[i] = Convert.ToDecimal(row["Close"]);
                 i++;
             }
             return close;
+        }
+
+        private decimal[] GetVolume(string tableName)
+        {
+            decimal[] volume = new decimal[stockData.Tables[tableName].Rows.Count];
+            int i = 0;
+            foreach (DataRow row in stockData.Tables[tableName].Rows)
+            {
+                // Volume is returned as decimal so that it can be used alongside the price arrays.
+                volume[i] = Convert.ToDecimal(row["Volume"]);
+                i++;
+            }
+            return volume;
         }
         #endregion
 
