@@ -623,25 +623,25 @@ namespace Fennevo.Application.Portfolio.Manager
                 // 1, 2, …). DefaultIfEmpty(-1) is the "not found" marker, and it cannot clash with
                 // a real ID because IDs start at 0. The (int) casts need both ID and StockID to be
                 // typed as int columns.
-                int j = stockData.Tables["Portfolio"].Rows.Cast<System.Data.DataRow>()
+                int portfolioIndex = stockData.Tables["Portfolio"].Rows.Cast<System.Data.DataRow>()
                     .Where(row => (int)row["StockID"] == stockID).Select(row => (int)row["ID"]).DefaultIfEmpty(-1).First();
 
-                if (j != -1)//row exist in portfolio table
+                if (portfolioIndex != -1)//row exist in portfolio table
                 {
-                    stockData.Tables["Portfolio"].Rows[j]["AmountBought"] = Convert.ToDecimal(stockData.Tables["Portfolio"].Rows[j]["AmountBought"]) + Convert.ToDecimal(stockData.Tables["Transaction"].Rows[i]["BuyAmount"]);
-                    stockData.Tables["Portfolio"].Rows[j]["AmountSold"] = Convert.ToDecimal(stockData.Tables["Portfolio"].Rows[j]["AmountSold"]) + Convert.ToDecimal(stockData.Tables["Transaction"].Rows[i]["SellAmount"]);
+                    stockData.Tables["Portfolio"].Rows[portfolioIndex]["AmountBought"] = Convert.ToDecimal(stockData.Tables["Portfolio"].Rows[portfolioIndex]["AmountBought"]) + Convert.ToDecimal(stockData.Tables["Transaction"].Rows[i]["BuyAmount"]);
+                    stockData.Tables["Portfolio"].Rows[portfolioIndex]["AmountSold"] = Convert.ToDecimal(stockData.Tables["Portfolio"].Rows[portfolioIndex]["AmountSold"]) + Convert.ToDecimal(stockData.Tables["Transaction"].Rows[i]["SellAmount"]);
                     // The outstanding amount is recomputed from the running totals after both have
                     // been updated. For example, 300 bought and 100 sold gives 200.
-                    stockData.Tables["Portfolio"].Rows[j]["AmountOutstanding"] = Convert.ToDecimal(stockData.Tables["Portfolio"].Rows[j]["AmountBought"]) - Convert.ToDecimal(stockData.Tables["Portfolio"].Rows[j]["AmountSold"]);
+                    stockData.Tables["Portfolio"].Rows[portfolioIndex]["AmountOutstanding"] = Convert.ToDecimal(stockData.Tables["Portfolio"].Rows[portfolioIndex]["AmountBought"]) - Convert.ToDecimal(stockData.Tables["Portfolio"].Rows[portfolioIndex]["AmountSold"]);
                     // The broker fee is counted on the buy side only. For example, a buy of 100 at
                     // 10 with a fee of 5 adds 100 * 10 + 5 = 1005 to BoughtTotal.
-                    stockData.Tables["Portfolio"].Rows[j]["BoughtTotal"] = Convert.ToDecimal(stockData.Tables["Portfolio"].Rows[j]["BoughtTotal"]) + Convert.ToDecimal(stockData.Tables["Transaction"].Rows[i]["BuyPrice"]) * Convert.ToDecimal(stockData.Tables["Transaction"].Rows[i]["BuyAmount"]) + Convert.ToDecimal(stockData.Tables["Transaction"].Rows[i]["BrokerFee"]);
+                    stockData.Tables["Portfolio"].Rows[portfolioIndex]["BoughtTotal"] = Convert.ToDecimal(stockData.Tables["Portfolio"].Rows[portfolioIndex]["BoughtTotal"]) + Convert.ToDecimal(stockData.Tables["Transaction"].Rows[i]["BuyPrice"]) * Convert.ToDecimal(stockData.Tables["Transaction"].Rows[i]["BuyAmount"]) + Convert.ToDecimal(stockData.Tables["Transaction"].Rows[i]["BrokerFee"]);
                     // Selling 100 at 12 adds 1200 to SoldTotal. Together with the buy above, that
                     // gives a profit of 1200 - 1005 = 195.
-                    stockData.Tables["Portfolio"].Rows[j]["SoldTotal"] = Convert.ToDecimal(stockData.Tables["Portfolio"].Rows[j]["SoldTotal"]) + Convert.ToDecimal(stockData.Tables["Transaction"].Rows[i]["SellPrice"]) * Convert.ToDecimal(stockData.Tables["Transaction"].Rows[i]["SellAmount"]);
+                    stockData.Tables["Portfolio"].Rows[portfolioIndex]["SoldTotal"] = Convert.ToDecimal(stockData.Tables["Portfolio"].Rows[portfolioIndex]["SoldTotal"]) + Convert.ToDecimal(stockData.Tables["Transaction"].Rows[i]["SellPrice"]) * Convert.ToDecimal(stockData.Tables["Transaction"].Rows[i]["SellAmount"]);
                     // Profit is sold value minus everything paid, including fees. It is negative
                     // while shares are still held.
-                    stockData.Tables["Portfolio"].Rows[j]["ProfitEarned"] = Convert.ToDecimal(stockData.Tables["Portfolio"].Rows[j]["SoldTotal"]) - Convert.ToDecimal(stockData.Tables["Portfolio"].Rows[j]["BoughtTotal"]);
+                    stockData.Tables["Portfolio"].Rows[portfolioIndex]["ProfitEarned"] = Convert.ToDecimal(stockData.Tables["Portfolio"].Rows[portfolioIndex]["SoldTotal"]) - Convert.ToDecimal(stockData.Tables["Portfolio"].Rows[portfolioIndex]["BoughtTotal"]);
                 }
                 else //portfolio row does not exist
                 {
