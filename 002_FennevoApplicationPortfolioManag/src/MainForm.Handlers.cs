@@ -679,9 +679,9 @@ namespace Fennevo.Application.Portfolio.Manager
         {
             if (e.Series.Name.Contains("Pos"))
             {
-                BarDrawOptions drawOptions = ((BarDrawOptions)e.SeriesDrawOptions);
+                BarDrawOptions drawOptions = (BarDrawOptions)e.SeriesDrawOptions;
                 drawOptions.FillStyle.FillMode = DevExpress.XtraCharts.FillMode.Gradient;
-                RectangleGradientFillOptions gradientOptions = ((FillStyleBase)((BarDrawOptions)e.SeriesDrawOptions).FillStyle).Options as RectangleGradientFillOptions;
+                RectangleGradientFillOptions gradientOptions = drawOptions.FillStyle.Options as RectangleGradientFillOptions;
                 if (e.SeriesPoint.Values[0] > 0)
                 {
                     drawOptions.Color = Color.DarkGreen;
