@@ -45,16 +45,11 @@ namespace Fennevo.Application.Portfolio.Manager
                 {
                     // -=-=-=-=-=- Invisible 3 Tabs -=-=-=-=-=-
 
-                    Series wDaily = chartCandleStick.Series["Daily"];
                     // All three interval series are hidden first, so only the requested interval
                     // stays visible afterwards.
-                    wDaily.Visible = false;
-
-                    Series wWeekly = chartCandleStick.Series["Weekly"];
-                    wWeekly.Visible = false;
-
-                    Series wMonthly = chartCandleStick.Series["Monthly"];
-                    wMonthly.Visible = false;
+                    chartCandleStick.Series["Daily"].Visible = false;
+                    chartCandleStick.Series["Weekly"].Visible = false;
+                    chartCandleStick.Series["Monthly"].Visible = false;
 
                     // -=-=-=-=-=- Set 1 Tab & Display -=-=-=-=-=-
 
@@ -202,11 +197,9 @@ namespace Fennevo.Application.Portfolio.Manager
         {
             // -=-=-=-=-=- Obtain Data From -=-=-=-=-=-
 
-            decimal[] wLow = GetLow(tableName);
             // Min and Max throw on an empty array, so the table must hold at least one row.
-            decimal wMinimum = wLow.Min();
-            decimal[] wHigh = GetHigh(tableName);
-            decimal wMaximum = wHigh.Max();
+            decimal wMinimum = GetLow(tableName).Min();
+            decimal wMaximum = GetHigh(tableName).Max();
 
             // Ten percent of the price span is added below and above. For example, with a low of
             // 90 and a high of 110 the span is 20, so the axis runs from 88 to 112. If every price
@@ -676,8 +669,7 @@ namespace Fennevo.Application.Portfolio.Manager
         private void HideTradingPosition()
         {
             // This expects a series named Position to exist. The lookup returns null otherwise.
-            Series wSeriesTradingPosition = chartCandleStick.Series["Position"];
-            wSeriesTradingPosition.Visible = false;
+            chartCandleStick.Series["Position"].Visible = false;
         }
 
         /// <summary>
