@@ -94,8 +94,7 @@ namespace Fennevo.Application.Project.Manager
                     resource.Notes = Convert.ToString(dataRow["Description"]);
                     resource.UnitOfMeasure = Convert.ToString(dataRow["Unit"]);
 
-                    string type = Convert.ToString(dataRow["Type"]);
-                    switch (type)
+                    switch (Convert.ToString(dataRow["Type"]))
                     {
                         case "Cost":
                             resource.ResourceType = C1.Win.C1GanttView.ResourceType.Cost;
