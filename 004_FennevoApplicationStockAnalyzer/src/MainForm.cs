@@ -300,44 +300,37 @@ namespace Fennevo.Application.StockAnalyzer
 
         private decimal[] GetVolume(string tableName)
         {
-            decimal[] volumeValue = GetColumn(tableName, "Volume");
-            return volumeValue;
+            return GetColumn(tableName, "Volume");
         }
 
         private decimal[] GetSignal(string tableName)
         {
-            decimal[] volumeValue = GetColumn(tableName, "Signal");
-            return volumeValue;
+            return GetColumn(tableName, "Signal");
         }
 
         private decimal[] GetBalance(string tableName)
         {
-            decimal[] balanceValue = GetColumn(tableName, "Balance");
-            return balanceValue;
+            return GetColumn(tableName, "Balance");
         }
 
         private decimal[] GetOpen(string tableName)
         {
-            decimal[] openValue = GetColumn(tableName, "Open");
-            return openValue;
+            return GetColumn(tableName, "Open");
         }
 
         private decimal[] GetClose(string tableName)
         {
-            decimal[] closeValue = GetColumn(tableName, "Close");
-            return closeValue;
+            return GetColumn(tableName, "Close");
         }
 
         private decimal[] GetHigh(string tableName)
         {
-            decimal[] highValue = GetColumn(tableName, "High");
-            return highValue;
+            return GetColumn(tableName, "High");
         }
 
         private decimal[] GetLow(string tableName)
         {
-            decimal[] lowValue = GetColumn(tableName, "Low");
-            return lowValue;
+            return GetColumn(tableName, "Low");
         }
 
         /// <summary>
