@@ -298,20 +298,20 @@ namespace Fennevo.Application.StockAnalyzer
                 // the next line finds it by that name.
                 if (chartControl.Series[seriesName] == null)
                     chartControl.Series.Add(new DevExpress.XtraCharts.Series(seriesName, DevExpress.XtraCharts.ViewType.Line));
-                DevExpress.XtraCharts.Series areaSeries = chartControl.Series[seriesName];
+                DevExpress.XtraCharts.Series lineSeries = chartControl.Series[seriesName];
 
                 // The table must have a "Date" column and the named value column.
-                areaSeries.DataSource = stockData.Tables[tableName];
+                lineSeries.DataSource = stockData.Tables[tableName];
 
                 // Specify data members to bind the line series
-                areaSeries.ArgumentScaleType = DevExpress.XtraCharts.ScaleType.DateTime;
-                areaSeries.ArgumentDataMember = "Date";
-                areaSeries.ValueScaleType = DevExpress.XtraCharts.ScaleType.Numerical;
-                areaSeries.ValueDataMembers.AddRange(new string[] { colName });
-                areaSeries.Visible = true;
+                lineSeries.ArgumentScaleType = DevExpress.XtraCharts.ScaleType.DateTime;
+                lineSeries.ArgumentDataMember = "Date";
+                lineSeries.ValueScaleType = DevExpress.XtraCharts.ScaleType.Numerical;
+                lineSeries.ValueDataMembers.AddRange(new string[] { colName });
+                lineSeries.Visible = true;
 
                 // Hide markers
-                ((LineSeriesView)areaSeries.View).LineMarkerOptions.Visible = false;
+                ((LineSeriesView)lineSeries.View).LineMarkerOptions.Visible = false;
 
                 #endregion
 
@@ -329,11 +329,11 @@ namespace Fennevo.Application.StockAnalyzer
                 }
 
                 // Attach to the new sub pane
-                ((XYDiagramSeriesViewBase)((LineSeriesView)areaSeries.View)).Pane = subPane;
+                ((XYDiagramSeriesViewBase)((LineSeriesView)lineSeries.View)).Pane = subPane;
 
-                ((XYDiagramSeriesViewBase)((LineSeriesView)areaSeries.View)).AxisX = subXAxis;
-                ((XYDiagramSeriesViewBase)((LineSeriesView)areaSeries.View)).AxisY = subYAxis;
-                ((LineSeriesView)areaSeries.View).LineStyle.Thickness = lineThickness;
+                ((XYDiagramSeriesViewBase)((LineSeriesView)lineSeries.View)).AxisX = subXAxis;
+                ((XYDiagramSeriesViewBase)((LineSeriesView)lineSeries.View)).AxisY = subYAxis;
+                ((LineSeriesView)lineSeries.View).LineStyle.Thickness = lineThickness;
 
                 #endregion
             }
