@@ -318,21 +318,21 @@ namespace Fennevo.Application.StockAnalyzer
                 #region Adding panel and configure
 
                 // The pane is created only once per name and reused on later calls.
-                XYDiagramPane subPane = ((XYDiagram2D)diagram).Panes.GetPaneByName(seriesName);
-                if (((XYDiagram2D)diagram).Panes.GetPaneByName(seriesName) == null)
+                XYDiagramPane subPane = diagram.Panes.GetPaneByName(seriesName);
+                if (diagram.Panes.GetPaneByName(seriesName) == null)
                 {
                     subPane = new XYDiagramPane(seriesName);
-                    ((XYDiagram2D)diagram).Panes.Add(subPane);
+                    diagram.Panes.Add(subPane);
                     // Pane weights are relative, so a weight of 2 beside a pane of weight 1 takes
                     // two thirds of the height.
                     subPane.Weight = 2;
                 }
 
                 // Attach to the new sub pane
-                ((XYDiagramSeriesViewBase)((LineSeriesView)lineSeries.View)).Pane = subPane;
+                ((LineSeriesView)lineSeries.View).Pane = subPane;
 
-                ((XYDiagramSeriesViewBase)((LineSeriesView)lineSeries.View)).AxisX = subXAxis;
-                ((XYDiagramSeriesViewBase)((LineSeriesView)lineSeries.View)).AxisY = subYAxis;
+                ((LineSeriesView)lineSeries.View).AxisX = subXAxis;
+                ((LineSeriesView)lineSeries.View).AxisY = subYAxis;
                 ((LineSeriesView)lineSeries.View).LineStyle.Thickness = lineThickness;
 
                 #endregion
@@ -430,7 +430,7 @@ namespace Fennevo.Application.StockAnalyzer
                 ((LineSeriesView)seriesU.View).LineStyle.DashStyle = DashStyle.Dot;
 
                 // Attach to the upper axis
-                ((XYDiagramSeriesViewBase)((LineSeriesView)seriesU.View)).AxisY = subYAxisU;
+                ((LineSeriesView)seriesU.View).AxisY = subYAxisU;
                 ((LineSeriesView)seriesU.View).LineStyle.Thickness = lineThickness;
 
                 // Add middle series to the shared axes and pane
@@ -449,7 +449,7 @@ namespace Fennevo.Application.StockAnalyzer
 
                 // Hide markers
                 ((LineSeriesView)seriesM.View).LineMarkerOptions.Visible = false;
-                ((XYDiagramSeriesViewBase)((LineSeriesView)seriesM.View)).AxisY = subYAxisM;
+                ((LineSeriesView)seriesM.View).AxisY = subYAxisM;
                 ((LineSeriesView)seriesM.View).LineStyle.Thickness = lineThickness;
 
                 // Add lower series to the shared axes and pane
@@ -472,7 +472,7 @@ namespace Fennevo.Application.StockAnalyzer
                 ((LineSeriesView)seriesL.View).LineStyle.DashStyle = DashStyle.Dot;
 
                 // Attach to the lower axis
-                ((XYDiagramSeriesViewBase)((LineSeriesView)seriesL.View)).AxisY = subYAxisL;
+                ((LineSeriesView)seriesL.View).AxisY = subYAxisL;
                 ((LineSeriesView)seriesL.View).LineStyle.Thickness = lineThickness;
 
                 #endregion
@@ -481,16 +481,16 @@ namespace Fennevo.Application.StockAnalyzer
 
                 // All three lines are put into the pane named after the middle series, which is
                 // created only on the first call.
-                XYDiagramPane subPane = ((XYDiagram2D)diagram).Panes.GetPaneByName(seriesNameM);
-                if (((XYDiagram2D)diagram).Panes.GetPaneByName(seriesNameM) == null)
+                XYDiagramPane subPane = diagram.Panes.GetPaneByName(seriesNameM);
+                if (diagram.Panes.GetPaneByName(seriesNameM) == null)
                 {
                     subPane = new XYDiagramPane(seriesNameM);
-                    ((XYDiagram2D)diagram).Panes.Add(subPane);
+                    diagram.Panes.Add(subPane);
                     subPane.Weight = 2;
                 }
-                ((XYDiagramSeriesViewBase)((LineSeriesView)seriesU.View)).Pane = subPane;
-                ((XYDiagramSeriesViewBase)((LineSeriesView)seriesM.View)).Pane = subPane;
-                ((XYDiagramSeriesViewBase)((LineSeriesView)seriesL.View)).Pane = subPane;
+                ((LineSeriesView)seriesU.View).Pane = subPane;
+                ((LineSeriesView)seriesM.View).Pane = subPane;
+                ((LineSeriesView)seriesL.View).Pane = subPane;
 
                 #endregion
             }
