@@ -593,11 +593,11 @@ namespace Fennevo.Application.StockAnalyzer
         {
             // Index 0 is read as the current price and signal. For realtime tables this is the
             // newest bar, because the download handlers sort by Date DESC before storing.
-            decimal bal = GetClose(activeTable.TableName)[0];
+            decimal price = GetClose(activeTable.TableName)[0];
             decimal sig = GetSignal(activeTable.TableName)[0];
             decimal buyExist = 0;
-            decimal sellExist = 0;
-            decimal sellCtrl = 0;
+            decimal takeProfit = 0;
+            decimal stopLoss = 0;
             decimal profitPos = 0;
             DataRow row = null;
             
@@ -616,17 +616,17 @@ namespace Fennevo.Application.StockAnalyzer
                     buyExist = 1;
                     Decimal amount = Convert.ToDecimal(row["Amount"]);
                     Decimal buyPrice = Convert.ToDecimal(row["BuyPrice"]);
-                    sellCtrl = Convert.ToDecimal(row["StopLoss"]);
-                    sellExist = Convert.ToDecimal(row["TakeProfit"]);
+                    stopLoss = Convert.ToDecimal(row["StopLoss"]);
+                    takeProfit = Convert.ToDecimal(row["TakeProfit"]);
 
                     // Unrealised profit of an open position, net of one commission. For example,
                     // 100 shares bought at 10.00 with price 10.50 and commission 5 gives 100 *
                     // 0.50 - 5 = 45.
-                    profitPos = (amount * (bal - buyPrice)) - commission;
+                    profitPos = (amount * (price - buyPrice)) - commission;
 
                     // Open rows are marked to market on every pass: SellPrice and Profit always
                     // show the latest price, even if no sale follows.
-                    row["SellPrice"] = bal;
+                    row["SellPrice"] = price;
                     row["Profit"] = profitPos;
                 }
             }
@@ -646,7 +646,7 @@ namespace Fennevo.Application.StockAnalyzer
 
                 // A sell signal closes the position only when no take-profit is set and the
                 // position is in profit. Otherwise the limit checks below decide.
-                if (sellExist == 0 && sig == -1)
+                if (takeProfit == 0 && sig == -1)
                 {
                     if (buyExist == 1 && profitPos > 0)
                     {
@@ -656,22 +656,22 @@ namespace Fennevo.Application.StockAnalyzer
                 }
             }
 
-            // Take-profit: sellExist holds the row's TakeProfit amount, and 0 turns the check off.
+            // Take-profit: takeProfit holds the row's TakeProfit amount, and 0 turns the check off.
             // With TakeProfit 40, the 45 profit above triggers a sale.
-            if (sellExist > 0 && profitPos > 0)
+            if (takeProfit > 0 && profitPos > 0)
             {
-                if (profitPos > sellExist && buyExist == 1)
+                if (profitPos > takeProfit && buyExist == 1)
                 {
                     SellNow(row);
                     buyExist = 0;                    
                 }
             }
 
-            // Stop-loss: sellCtrl holds the row's StopLoss amount, and 0 turns the check off. With
+            // Stop-loss: stopLoss holds the row's StopLoss amount, and 0 turns the check off. With
             // StopLoss 20, a profit of -25 triggers a sale, while -15 does not.
-            if (sellCtrl > 0 && profitPos < 0)
+            if (stopLoss > 0 && profitPos < 0)
             {
-                if (profitPos < -(sellCtrl) && buyExist == 1)
+                if (profitPos < -(stopLoss) && buyExist == 1)
                 {
                     SellNow(row);
                     buyExist = 0;                    
