@@ -559,29 +559,29 @@ namespace Fennevo.Application.StockAnalyzer
 
             // Only category nodes and their direct children are walked, which matches the
             // two-level tree built in LoadPlugin.
-            foreach (TreeListNode parName in treeIndicator.Nodes)
+            foreach (TreeListNode parentNode in treeIndicator.Nodes)
             {
-                foreach (TreeListNode chiName  in parName.Nodes)
+                foreach (TreeListNode childNode  in parentNode.Nodes)
                 {
-                    string code = chiName.GetDisplayText(colCode);
-                    string className = chiName.GetDisplayText(colClass);
-                    string pluginFile = chiName.GetDisplayText(colPlugin);
+                    string code = childNode.GetDisplayText(colCode);
+                    string className = childNode.GetDisplayText(colClass);
+                    string pluginFile = childNode.GetDisplayText(colPlugin);
 
                     if (code == "")
                     {
-                        chiName.Checked = false;
+                        childNode.Checked = false;
                         continue;
                     }
 
 
-                    Signal.BuyCondition buyCond = (Signal.BuyCondition)Enum.Parse(typeof(Signal.BuyCondition), chiName.GetDisplayText(colBuy));
-                    Signal.SellCondition sellCond = (Signal.SellCondition)Enum.Parse(typeof(Signal.SellCondition), chiName.GetDisplayText(colSell));
-                    int Period = Convert.ToInt32(chiName.GetValue(colPeriod));
-                    decimal ULevel = Convert.ToDecimal(chiName.GetValue(colULevel));
-                    decimal MLevel = Convert.ToDecimal(chiName.GetValue(colMLevel));
-                    decimal LLevel = Convert.ToDecimal(chiName.GetValue(colLLevel));
+                    Signal.BuyCondition buyCond = (Signal.BuyCondition)Enum.Parse(typeof(Signal.BuyCondition), childNode.GetDisplayText(colBuy));
+                    Signal.SellCondition sellCond = (Signal.SellCondition)Enum.Parse(typeof(Signal.SellCondition), childNode.GetDisplayText(colSell));
+                    int Period = Convert.ToInt32(childNode.GetValue(colPeriod));
+                    decimal ULevel = Convert.ToDecimal(childNode.GetValue(colULevel));
+                    decimal MLevel = Convert.ToDecimal(childNode.GetValue(colMLevel));
+                    decimal LLevel = Convert.ToDecimal(childNode.GetValue(colLLevel));
 
-                    if (chiName.Checked == true)
+                    if (childNode.Checked == true)
                     {
                         UpdateIndicator(code, className, pluginFile, buyCond, sellCond, Period, ULevel, MLevel, LLevel, tblName);
                     }            
