@@ -165,9 +165,9 @@ namespace Fennevo.Application.StockAnalyzer
 
                     foreach (Type classType in classes)
                     {
-                        object @object = Activator.CreateInstance(classType);
+                        object instance = Activator.CreateInstance(classType);
 
-                        if (@object != null)
+                        if (instance != null)
                         {
                             DataRow row = stockData.Tables["Indicator"].NewRow();
 
@@ -176,7 +176,7 @@ namespace Fennevo.Application.StockAnalyzer
                             // A type that does not implement IIndicator throws here. The catch
                             // below then skips the rest of this file, but rows already added for
                             // it stay.
-                            IIndicator plugin = (IIndicator)@object;
+                            IIndicator plugin = (IIndicator)instance;
 
                             row["ID"] = indID;
 
@@ -693,8 +693,7 @@ namespace Fennevo.Application.StockAnalyzer
                 Assembly assembly = LoadPluginAssembly(pluginFile);
                 Type classtype = assembly.GetType(className);
 
-                object @object = Activator.CreateInstance(classtype);
-                IIndicator plugin = (IIndicator)@object;
+                IIndicator plugin = (IIndicator)Activator.CreateInstance(classtype);
 
                 if (plugin != null)
                 {
@@ -757,8 +756,7 @@ namespace Fennevo.Application.StockAnalyzer
                 Assembly assembly = LoadPluginAssembly(pluginFile);
                 Type classtype = assembly.GetType(className);
 
-                object @object = Activator.CreateInstance(classtype);
-                IIndicator plugin = (IIndicator)@object;
+                IIndicator plugin = (IIndicator)Activator.CreateInstance(classtype);
 
                 if (plugin != null)
                 {
@@ -815,8 +813,7 @@ namespace Fennevo.Application.StockAnalyzer
 
                 // An instance is created only to read DisplayMode, so removal uses the same column
                 // and series names AddIndicator created.
-                object @object = Activator.CreateInstance(classtype);
-                IIndicator plugin = (IIndicator)@object;
+                IIndicator plugin = (IIndicator)Activator.CreateInstance(classtype);
 
                 if (plugin != null)
                 {                    
