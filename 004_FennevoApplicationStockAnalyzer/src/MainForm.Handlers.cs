@@ -117,7 +117,7 @@ namespace Fennevo.Application.StockAnalyzer
             decimal balance = deposit;
             // Simulated profit uses the commission saved in settings, read once at the start of
             // the run.
-            decimal tcommission = Properties.Settings.Default.Commission;
+            decimal savedCommission = Properties.Settings.Default.Commission;
             decimal amount = Convert.ToDecimal(iAmount.EditValue);
             decimal currProfit = 0;
             decimal buyPrice = 0;
@@ -130,22 +130,22 @@ namespace Fennevo.Application.StockAnalyzer
             DateTime[] date = GetDate(activeTable.TableName);
             decimal[] close = GetClose(activeTable.TableName);
             decimal[] sig = GetSignal(activeTable.TableName);
-            decimal[] balan = new decimal[sig.Count()];
+            decimal[] balances = new decimal[sig.Count()];
             DateTime currDate;
             DateTime prevDate;
-            DataRow focrow = null;
+            DataRow openTrade = null;
             // Index 0 is the close BuyNow books as the current price, so counting down from the
             // top index replays the rows towards that latest one.
             for (int i = sig.Count() - 1; i >= 0; i--)
             {
-                balan[i] = 0;
+                balances[i] = 0;
                 currDate = date[i];
                 signal = sig[i];
                 sellPrice = close[i];
                 // Worked out every bar but only acted on while holding. Example: amount 100,
                 // bought at 10, close 12, commission 5 gives 100 * (12 - 10) - 5 = 195. Before the
                 // first buy, buyPrice is 0.
-                currProfit = amount * (sellPrice - buyPrice) - tcommission;
+                currProfit = amount * (sellPrice - buyPrice) - savedCommission;
                 // Only bars inside the window can trade. With 100 rows, startSimPeriod 10 and
                 // endSimPeriod 5, indexes 88 down to 5 trade, and 99..89 and 4..0 only carry the
                 // balance forward.
@@ -158,8 +158,8 @@ namespace Fennevo.Application.StockAnalyzer
                         haveStock = 1;
                         prevDate = currDate;
                         buyPrice = sellPrice;
-                        focrow = SimulateBuy(prevDate, buyPrice);
-                        balan[i] = balance;
+                        openTrade = SimulateBuy(prevDate, buyPrice);
+                        balances[i] = balance;
                         deposit = balance;
                         continue;
                     }
@@ -170,8 +170,8 @@ namespace Fennevo.Application.StockAnalyzer
                         haveStock = 0;
                         prevDate = currDate;
                         sellPrice = close[i];
-                        balance = SimulateSell(focrow, prevDate, sellPrice, currProfit, deposit);
-                        balan[i] = balance;
+                        balance = SimulateSell(openTrade, prevDate, sellPrice, currProfit, deposit);
+                        balances[i] = balance;
                         deposit = balance;
                         continue;
                     }
@@ -182,8 +182,8 @@ namespace Fennevo.Application.StockAnalyzer
                         haveStock = 0;
                         prevDate = currDate;
                         sellPrice = close[i];
-                        balance = SimulateSell(focrow, prevDate, sellPrice, currProfit, deposit);
-                        balan[i] = balance;
+                        balance = SimulateSell(openTrade, prevDate, sellPrice, currProfit, deposit);
+                        balances[i] = balance;
                         deposit = balance;
                         continue;
                     }
@@ -194,8 +194,8 @@ namespace Fennevo.Application.StockAnalyzer
                         haveStock = 0;
                         prevDate = currDate;
                         sellPrice = close[i];
-                        balance = SimulateSell(focrow, prevDate, sellPrice, currProfit, deposit);
-                        balan[i] = balance;
+                        balance = SimulateSell(openTrade, prevDate, sellPrice, currProfit, deposit);
+                        balances[i] = balance;
                         deposit = balance;
                         continue;
                     }
@@ -203,17 +203,17 @@ namespace Fennevo.Application.StockAnalyzer
                 else
                 {
                     // Bars outside the window keep the last balance so the chart line has no gaps.
-                    balan[i] = balance;
+                    balances[i] = balance;
                     deposit = balance;
                     continue;
                 }
                 // A bar with no trade repeats the balance from the previous bar.
-                balan[i] = balance;
+                balances[i] = balance;
                 deposit = balance;
             }
             // The column is written before the old series is removed and the new one is drawn from
             // it.
-            UpdateColumn(activeTable.TableName, "Balance", balan);
+            UpdateColumn(activeTable.TableName, "Balance", balances);
             RemoveBalance("Balance");
             DisplayBalance("Balance",activeTable.TableName);
         }
@@ -242,17 +242,17 @@ namespace Fennevo.Application.StockAnalyzer
         /// New balance is the previous balance plus this trade's profit, e.g. 1000 + 195 = 1195. It
         /// is stored on the row and returned to the loop.
         /// </summary>
-        private decimal SimulateSell(DataRow focrow, DateTime sellDate, decimal sellPrice,decimal currProfit, decimal prevBalance)
+        private decimal SimulateSell(DataRow openTrade, DateTime sellDate, decimal sellPrice,decimal currProfit, decimal prevBalance)
         {
-            decimal amount = Convert.ToDecimal(focrow["Amount"]);
-            decimal buyPrice = Convert.ToDecimal(focrow["BuyPrice"]);
-            focrow["SellDate"] = sellDate;
-            focrow["SellPrice"] = sellPrice;
-            focrow["Profit"] = currProfit;
+            decimal amount = Convert.ToDecimal(openTrade["Amount"]);
+            decimal buyPrice = Convert.ToDecimal(openTrade["BuyPrice"]);
+            openTrade["SellDate"] = sellDate;
+            openTrade["SellPrice"] = sellPrice;
+            openTrade["Profit"] = currProfit;
             decimal currentBalanace = prevBalance + currProfit;
-            focrow["Balance"] = currentBalanace;
+            openTrade["Balance"] = currentBalanace;
             AnnotateSold(sellDate, sellPrice);
-            return prevBalance = Convert.ToDecimal(focrow["Balance"]);
+            return prevBalance = Convert.ToDecimal(openTrade["Balance"]);
         }
         #endregion
         #region Form Event
