@@ -249,10 +249,9 @@ namespace Fennevo.Application.StockAnalyzer
             openTrade["SellDate"] = sellDate;
             openTrade["SellPrice"] = sellPrice;
             openTrade["Profit"] = currProfit;
-            decimal currentBalanace = prevBalance + currProfit;
-            openTrade["Balance"] = currentBalanace;
+            openTrade["Balance"] = prevBalance + currProfit;
             AnnotateSold(sellDate, sellPrice);
-            return prevBalance = Convert.ToDecimal(openTrade["Balance"]);
+            return Convert.ToDecimal(openTrade["Balance"]);
         }
         #endregion
         #region Form Event
