@@ -172,30 +172,30 @@ namespace Fennevo.Library.DataFeeder
         public Uri GetQuotesByAnalysisURL(Analysis analysis)
         {
             string URL = "http://www.finviz.com/export.ashx?v=";
-            string temp = "";
+            string analysisCode = "";
 
             switch (analysis)
             { 
                 case Analysis.Overview:
-                    temp = "111";
+                    analysisCode = "111";
                     break;
                 case Analysis.Valuation:
-                    temp = "121";
+                    analysisCode = "121";
                     break;
                 case Analysis.Ownership:
-                    temp = "131";
+                    analysisCode = "131";
                     break;
                 case Analysis.Performance:
-                    temp = "141";
+                    analysisCode = "141";
                     break;
                 case Analysis.Ratio:
-                    temp = "151";
+                    analysisCode = "151";
                     break;
                 case Analysis.Financial:
-                    temp = "161";
+                    analysisCode = "161";
                     break;
                 case Analysis.Technical:
-                    temp = "171";
+                    analysisCode = "171";
                     break;
                 // Only a value outside the enum reaches this branch. It leaves v= empty, unlike
                 // GetQuotesBySignalURL, which falls back to 111.
@@ -203,7 +203,7 @@ namespace Fennevo.Library.DataFeeder
                     break;
             }
 
-            URL = URL + temp;
+            URL = URL + analysisCode;
 
             Uri dataURL = new Uri(URL);
 
@@ -214,21 +214,21 @@ namespace Fennevo.Library.DataFeeder
         /// Builds an export address for the columns given, in list order, with the fixed view 152.
         /// For example, [Ticker, Company] gives "...v=152&amp;c=1,2".
         /// </summary>
-        public Uri GetQuotesByColumnURL(List<Column> column)
+        public Uri GetQuotesByColumnURL(List<Column> columns)
         {
             string URL = "http://www.finviz.com/export.ashx?v=152&c=";
-            string temp = "";
-            int i,j;
+            string columnIds = "";
+            int i,columnId;
 
-            for (i=0;i<column.Count;i++)
+            for (i=0;i<columns.Count;i++)
             {
-                j = (int)column[i];
-                temp = temp + "," + j.ToString();
+                columnId = (int)columns[i];
+                columnIds = columnIds + "," + columnId.ToString();
             }
 
             // Each id is written with a leading comma, so only the first one needs trimming. For
             // example, ",1,2" becomes "1,2".
-            URL = URL + temp.TrimStart(',');
+            URL = URL + columnIds.TrimStart(',');
 
             Uri dataURL = new Uri(URL);
 
@@ -238,35 +238,35 @@ namespace Fennevo.Library.DataFeeder
         public Uri GetQuotesBySignalURL(Analysis analysis, Signal signal)
         {
             string URL = "http://www.finviz.com/export.ashx?v=";
-            string temp = "";
-            string temp2 = "";
+            string analysisCode = "";
+            string signalCode = "";
 
             switch (analysis)
             {
                 case Analysis.Overview:
-                    temp = "111";
+                    analysisCode = "111";
                     break;
                 case Analysis.Valuation:
-                    temp = "121";
+                    analysisCode = "121";
                     break;
                 case Analysis.Ownership:
-                    temp = "131";
+                    analysisCode = "131";
                     break;
                 case Analysis.Performance:
-                    temp = "141";
+                    analysisCode = "141";
                     break;
                 case Analysis.Ratio:
-                    temp = "151";
+                    analysisCode = "151";
                     break;
                 case Analysis.Financial:
-                    temp = "161";
+                    analysisCode = "161";
                     break;
                 case Analysis.Technical:
-                    temp = "171";
+                    analysisCode = "171";
                     break;
                 // A value outside the enum falls back to the Overview code 111.
                 default:
-                    temp = "111";
+                    analysisCode = "111";
                     break;
             }
 
@@ -274,108 +274,108 @@ namespace Fennevo.Library.DataFeeder
             switch (signal)
             { 
                 case Signal.TopGainers:
-                    temp2 = "ta_topgainers";
+                    signalCode = "ta_topgainers";
                     break;
                 case Signal.TopLosers:
-                    temp2 = "ta_toplosers";
+                    signalCode = "ta_toplosers";
                     break;
                 case Signal.NewHigh:
-                    temp2 = "ta_newhigh";
+                    signalCode = "ta_newhigh";
                     break;
                 case Signal.NewLow:
-                    temp2 = "ta_newlow";
+                    signalCode = "ta_newlow";
                     break;
                 case Signal.MostVolatile:
-                    temp2 = "ta_mostvolatile";
+                    signalCode = "ta_mostvolatile";
                     break;
                 case Signal.MostActive:
-                    temp2 = "ta_mostactive";
+                    signalCode = "ta_mostactive";
                     break;
                 case Signal.UnusualVolume:
-                    temp2 = "ta_unusualvolume";
+                    signalCode = "ta_unusualvolume";
                     break;
                 case Signal.Overbought:
-                    temp2 = "ta_overbought";
+                    signalCode = "ta_overbought";
                     break;
                 case Signal.Oversold:
-                    temp2 = "ta_oversold";
+                    signalCode = "ta_oversold";
                     break;
                 case Signal.Downgrades:
-                    temp2 = "ta_downgrades";
+                    signalCode = "ta_downgrades";
                     break;
                 case Signal.Upgrades:
-                    temp2 = "ta_upgrades";
+                    signalCode = "ta_upgrades";
                     break;
                 case Signal.EarningsBefore:
-                    temp2 = "ta_earningsbefore";
+                    signalCode = "ta_earningsbefore";
                     break;
                 case Signal.EarningsAfter:
-                    temp2 = "ta_earningsafter";
+                    signalCode = "ta_earningsafter";
                     break;
                 case Signal.RecentInsiderBuying:
-                    temp2 = "ta_latestbuys";
+                    signalCode = "ta_latestbuys";
                     break;
                 case Signal.RecentInsiderSelling:
-                    temp2 = "ta_latestsales";
+                    signalCode = "ta_latestsales";
                     break;
                 case Signal.MajorNews:
-                    temp2 = "ta_majornews";
+                    signalCode = "ta_majornews";
                     break;
                 case Signal.HorizontalSR:
-                    temp2 = "ta_p_horizontal";
+                    signalCode = "ta_p_horizontal";
                     break;
                 case Signal.TLResistance:
-                    temp2 = "ta_p_tlresistance";
+                    signalCode = "ta_p_tlresistance";
                     break;
                 case Signal.TLSupport:
-                    temp2 = "ta_p_tlsupport";
+                    signalCode = "ta_p_tlsupport";
                     break;
                 case Signal.WedgeUp:
-                    temp2 = "ta_p_wedgeup";
+                    signalCode = "ta_p_wedgeup";
                     break;
                 case Signal.WedgeDown:
-                    temp2 = "ta_p_wedgedown";
+                    signalCode = "ta_p_wedgedown";
                     break;
                 case Signal.Wedge:
-                    temp2 = "ta_p_wedge";
+                    signalCode = "ta_p_wedge";
                     break;
                 case Signal.TriangleAscending:
-                    temp2 = "ta_p_wedgeresistance";
+                    signalCode = "ta_p_wedgeresistance";
                     break;
                 case Signal.TriangleDescending:
-                    temp2 = "ta_p_wedgesupport";
+                    signalCode = "ta_p_wedgesupport";
                     break;
                 case Signal.ChannelUp:
-                    temp2 = "ta_p_channelup";
+                    signalCode = "ta_p_channelup";
                     break;
                 case Signal.ChannelDown:
-                    temp2 = "ta_p_channeldown";
+                    signalCode = "ta_p_channeldown";
                     break;
                 case Signal.Channel:
-                    temp2 = "ta_p_channel";
+                    signalCode = "ta_p_channel";
                     break;
                 case Signal.DoubleTop:
-                    temp2 = "ta_p_doubletop";
+                    signalCode = "ta_p_doubletop";
                     break;
                 case Signal.DoubleBottom:
-                    temp2 = "ta_p_doublebottom";
+                    signalCode = "ta_p_doublebottom";
                     break;
                 case Signal.MultipleTop:
-                    temp2 = "ta_p_multipletop";
+                    signalCode = "ta_p_multipletop";
                     break;
                 case Signal.MultipleBottom:
-                    temp2 = "ta_p_multiplebottom";
+                    signalCode = "ta_p_multiplebottom";
                     break;
                 case Signal.HeadNShoulders:
-                    temp2 = "ta_p_headandshoulders";
+                    signalCode = "ta_p_headandshoulders";
                     break;
                 case Signal.HeadNShouldersInverse:
-                    temp2 = "ta_p_headandshouldersinv";
+                    signalCode = "ta_p_headandshouldersinv";
                     break;
             
             }
 
-            URL = URL + temp + "&s=" + temp2;
+            URL = URL + analysisCode + "&s=" + signalCode;
 
             Uri dataURL = new Uri(URL);
 
@@ -389,29 +389,29 @@ namespace Fennevo.Library.DataFeeder
         public Uri GetChartURL(string Ticker, ChartType chartType, TimeFrame timeFrame)
         {
             string URL = "http://www.finviz.com/chart.ashx?t=";
-            string temp = "";
-            string temp2 = "";
-            string temp3 = "";
+            string chartTypeCode = "";
+            string advancedFlag = "";
+            string timeFrameCode = "";
 
             // ty selects candle "c" or line "l". ta is "1" only for the Advanced type, which is
             // drawn as candles.
             switch (chartType)
             { 
                 case ChartType.Candle:
-                    temp = "c";
-                    temp2 = "0";
+                    chartTypeCode = "c";
+                    advancedFlag = "0";
                     break;
                 case ChartType.Line:
-                    temp = "l";
-                    temp2 = "0";
+                    chartTypeCode = "l";
+                    advancedFlag = "0";
                     break;
                 case ChartType.Advanced:
-                    temp = "c";
-                    temp2 = "1";
+                    chartTypeCode = "c";
+                    advancedFlag = "1";
                     break;
                 default:
-                    temp = "c";
-                    temp2 = "1";
+                    chartTypeCode = "c";
+                    advancedFlag = "1";
                     break;
             }
 
@@ -420,21 +420,21 @@ namespace Fennevo.Library.DataFeeder
             switch (timeFrame)
             {
                 case TimeFrame.Daily:
-                    temp3 = "d";
+                    timeFrameCode = "d";
                     break;
                 case TimeFrame.Weekly:
-                    temp3 = "w";
-                    temp2 = "0";
+                    timeFrameCode = "w";
+                    advancedFlag = "0";
                     break;
                 case TimeFrame.Monthly:
-                    temp3 = "m";
-                    temp2 = "0";
+                    timeFrameCode = "m";
+                    advancedFlag = "0";
                     break;
             }
 
             // The ticker is inserted as given, with no escaping. A null ticker adds nothing, so
             // the address ends in "t=&ty=...".
-            URL = URL + Ticker + "&ty=" + temp + "&ta=" + temp2 + "&p=" + temp3;
+            URL = URL + Ticker + "&ty=" + chartTypeCode + "&ta=" + advancedFlag + "&p=" + timeFrameCode;
             Uri dataURL = new Uri(URL);
 
             return dataURL;
@@ -447,34 +447,34 @@ namespace Fennevo.Library.DataFeeder
         public Uri GetMapURL(string Date, MapOption mapOption)
         {
             string URL = "http://www.finviz.com/publish/";
-            string temp = "";
+            string mapFile = "";
 
             // Fewer than three parts, or a third part shorter than four characters, throws
             // IndexOutOfRange or ArgumentOutOfRange. A null Date throws NullReferenceException.
-            string[] tempDate = Date.Split('/');
-            Date = tempDate[1] + tempDate[0] + tempDate[2].Substring(2, 2);
+            string[] dateParts = Date.Split('/');
+            Date = dateParts[1] + dateParts[0] + dateParts[2].Substring(2, 2);
 
             switch (mapOption)
             {
                 case MapOption.SP500:
-                    temp = "sp500_large1657.png";
+                    mapFile = "sp500_large1657.png";
                     break;
                 case MapOption.World:
-                    temp = "world_large1657.png";
+                    mapFile = "world_large1657.png";
                     break;
                 case MapOption.Stock:
-                    temp = "all_large1657.png";
+                    mapFile = "all_large1657.png";
                     break;
                 case MapOption.ETF:
-                    temp = "etf_large1657.png";
+                    mapFile = "etf_large1657.png";
                     break;
                 // Complete3D lands here too, but its address is replaced below.
                 default:
-                    temp = "all_large1657.png";
+                    mapFile = "all_large1657.png";
                     break;
             }
 
-            URL = URL + Date + '/' + temp;
+            URL = URL + Date + '/' + mapFile;
 
             // This check must come after the address is joined, because the 3D map lives under a
             // separate archive path that uses the same reformatted Date.
