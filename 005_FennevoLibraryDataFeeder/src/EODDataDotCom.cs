@@ -72,108 +72,108 @@ namespace Fennevo.Library.DataFeeder
         public Uri GetSymbolListURL(StockExchange stockExch)
         {
             string URL = "http://www.eoddata.com/Data/symbollist.aspx?e=";
-            string temp = "";
+            string exchangeCode = "";
 
-            // A value outside the enum, such as one cast from an int, matches no case. temp then
+            // A value outside the enum, such as one cast from an int, matches no case. exchangeCode then
             // stays empty, so the address ends in "e=" and no exception is thrown here.
             switch (stockExch)
             { 
                 case StockExchange.AmericanStockExchange:
-                    temp = "AMEX";
+                    exchangeCode = "AMEX";
                     break;
                 case StockExchange.EuronextAmsterdam:
-                    temp = "AMS";
+                    exchangeCode = "AMS";
                     break;
                 case StockExchange.AustralianSecuritiesExchange:
-                    temp = "ASX";
+                    exchangeCode = "ASX";
                     break;
                 case StockExchange.EuronextBrussels:
-                    temp = "BRU";
+                    exchangeCode = "BRU";
                     break;
                 case StockExchange.ChicagoBoardOfTrade:
-                    temp = "CBOT";
+                    exchangeCode = "CBOT";
                     break;
                 case StockExchange.ChicagoFutureExchange:
-                    temp = "CFE";
+                    exchangeCode = "CFE";
                     break;
                 case StockExchange.ChicagoMerchantileExchage:
-                    temp = "CME";
+                    exchangeCode = "CME";
                     break;
                 case StockExchange.NewYorkCommoditiesExchange:
-                    temp = "COMEX";
+                    exchangeCode = "COMEX";
                     break;
                 case StockExchange.EurexFuturesExchange:
-                    temp = "EUREX";
+                    exchangeCode = "EUREX";
                     break;
                 case StockExchange.ForeignExchange:
-                    temp = "FOREX";
+                    exchangeCode = "FOREX";
                     break;
                 case StockExchange.HongKongStockExchange:
-                    temp = "HKEX";
+                    exchangeCode = "HKEX";
                     break;
                 case StockExchange.GlobalIndices:
-                    temp = "INDEX";
+                    exchangeCode = "INDEX";
                     break;
                 case StockExchange.KansasCityBoardOfTrade:
-                    temp = "KCBT";
+                    exchangeCode = "KCBT";
                     break;
                 case StockExchange.LIFFEFutureAndOptions:
-                    temp = "LIFFE";
+                    exchangeCode = "LIFFE";
                     break;
                 case StockExchange.EuronextLisbon:
-                    temp = "LIS";
+                    exchangeCode = "LIS";
                     break;
                 case StockExchange.LondonStockExchange:
-                    temp = "LSE";
+                    exchangeCode = "LSE";
                     break;
                 case StockExchange.MinneapolisGrainExchange:
-                    temp = "MGEX";
+                    exchangeCode = "MGEX";
                     break;
                 case StockExchange.MilanStockExchange:
-                    temp = "MLSE";
+                    exchangeCode = "MLSE";
                     break;
                 case StockExchange.NASDAQStockExchange:
-                    temp = "NASDAQ";
+                    exchangeCode = "NASDAQ";
                     break;
                 case StockExchange.NewYorkBoardOfTrade:
-                    temp = "NYBOT";
+                    exchangeCode = "NYBOT";
                     break;
                 case StockExchange.NewYorkMerchantileExchange:
-                    temp = "NYMEX";
+                    exchangeCode = "NYMEX";
                     break;
                 case StockExchange.NewYorkStockExchange:
-                    temp = "NYSE";
+                    exchangeCode = "NYSE";
                     break;
                 case StockExchange.NewZealandExchange:
-                    temp = "NZX";
+                    exchangeCode = "NZX";
                     break;
                 case StockExchange.USOptions:
-                    temp = "OPRA";
+                    exchangeCode = "OPRA";
                     break;
                 case StockExchange.OTCBulletinBoard:
-                    temp = "OTCBB";
+                    exchangeCode = "OTCBB";
                     break;
                 case StockExchange.EuronextParis:
-                    temp = "PAR";
+                    exchangeCode = "PAR";
                     break;
                 case StockExchange.SingaporeStockExchange:
-                    temp = "SGX";
+                    exchangeCode = "SGX";
                     break;
                 case StockExchange.TorontoStockExchange:
-                    temp = "TSX";
+                    exchangeCode = "TSX";
                     break;
                 case StockExchange.TorontoVentureExchange:
-                    temp = "TSXV";
+                    exchangeCode = "TSXV";
                     break;
                 case StockExchange.MutualFunds:
-                    temp = "USMF";
+                    exchangeCode = "USMF";
                     break;
                 case StockExchange.WinnipegCommodityExchange:
-                    temp = "WCE";
+                    exchangeCode = "WCE";
                     break;
             }
 
-            URL = URL + temp;
+            URL = URL + exchangeCode;
 
             // Every code is plain letters, so the joined string is always a valid absolute
             // address.
