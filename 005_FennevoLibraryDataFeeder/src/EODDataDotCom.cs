@@ -207,15 +207,15 @@ namespace Fennevo.Library.DataFeeder
         /// <returns>File Contents in string format</returns>
         public string DownloadString(Uri URL)
         {
-            string temp;
+            string contents;
             // Exceptions are not caught, so a failed request never returns an empty string. The
             // text is decoded by WebClient with its default encoding.
             using (WebClient client = new WebClient())
             {
-                temp = client.DownloadString(URL);
+                contents = client.DownloadString(URL);
             }
 
-            return temp;
+            return contents;
         }
 
         /// <summary>
@@ -225,14 +225,14 @@ namespace Fennevo.Library.DataFeeder
         /// <returns>File content in Byte array format</returns>
         public byte[] DownloadData(Uri URL)
         {
-            byte[] tempByte;
+            byte[] data;
             // On failure this throws rather than returning null, unlike FinViz.DownloadData.
             using (WebClient client = new WebClient())
             {
-                tempByte = client.DownloadData(URL);
+                data = client.DownloadData(URL);
             }
 
-            return tempByte;
+            return data;
         }
     }
 }

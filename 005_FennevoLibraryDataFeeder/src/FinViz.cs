@@ -499,7 +499,7 @@ namespace Fennevo.Library.DataFeeder
         {
             // Returns an empty string on success. On failure it returns the exception message
             // instead of throwing, so callers must check for a non-empty result.
-            string temp = "";
+            string errorMessage = "";
 
             using (WebClient client = new WebClient())
             {
@@ -509,11 +509,11 @@ namespace Fennevo.Library.DataFeeder
                 }
                 catch (Exception ex)
                 {
-                    temp = ex.Message;
+                    errorMessage = ex.Message;
                 }
             }
 
-            return temp;
+            return errorMessage;
         }
 
         /// <summary>
@@ -525,21 +525,21 @@ namespace Fennevo.Library.DataFeeder
         {
             // Any failure returns an empty string, which cannot be told apart from a successful
             // download of an empty body.
-            string temp;
+            string contents;
 
             using (WebClient client = new WebClient())
             {
                 try
                 {
-                    temp = client.DownloadString(URL);
+                    contents = client.DownloadString(URL);
                 }
                 catch (Exception)
                 {
-                    temp = "";
+                    contents = "";
                 }
             }
 
-            return temp;
+            return contents;
         }
 
         /// <summary>
@@ -551,21 +551,21 @@ namespace Fennevo.Library.DataFeeder
         {
             // Any failure returns null instead of throwing. A successful empty body returns an
             // empty array, not null.
-            byte[] tempByte;
+            byte[] data;
 
             using (WebClient client = new WebClient())
             {
                 try
                 {
-                    tempByte = client.DownloadData(URL);
+                    data = client.DownloadData(URL);
                 }
                 catch (Exception)
                 {
-                    tempByte = null;
+                    data = null;
                 }
             }
 
-            return tempByte;
+            return data;
         }
 
 

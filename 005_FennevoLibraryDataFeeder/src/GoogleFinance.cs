@@ -21,7 +21,7 @@ namespace Fennevo.Library.DataFeeder
         {
             // Returns an empty string on success and the exception message on failure. Nothing is
             // thrown to the caller.
-            string temp = "";
+            string errorMessage = "";
 
             using (WebClient client = new WebClient())
             {
@@ -31,11 +31,11 @@ namespace Fennevo.Library.DataFeeder
                 }
                 catch (Exception ex)
                 {
-                    temp = ex.Message;
+                    errorMessage = ex.Message;
                 }
             }
 
-            return temp;
+            return errorMessage;
         }
 
         /// <summary>
@@ -46,21 +46,21 @@ namespace Fennevo.Library.DataFeeder
         public string DownloadString(Uri URL)
         {
             // Errors yield an empty string, the same value as an empty body.
-            string temp;
+            string contents;
 
             using (WebClient client = new WebClient())
             {
                 try
                 {
-                    temp = client.DownloadString(URL);
+                    contents = client.DownloadString(URL);
                 }
                 catch (Exception)
                 {
-                    temp = "";
+                    contents = "";
                 }
             }
 
-            return temp;
+            return contents;
         }
 
         /// <summary>
@@ -71,21 +71,21 @@ namespace Fennevo.Library.DataFeeder
         public byte[] DownloadData(Uri URL)
         {
             // Errors yield null, while an empty body yields an empty array.
-            byte[] tempByte;
+            byte[] data;
 
             using (WebClient client = new WebClient())
             {
                 try
                 {
-                    tempByte = client.DownloadData(URL);
+                    data = client.DownloadData(URL);
                 }
                 catch (Exception)
                 {
-                    tempByte = null;
+                    data = null;
                 }
             }
 
-            return tempByte;
+            return data;
         }
 
     }
