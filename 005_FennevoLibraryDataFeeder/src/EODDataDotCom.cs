@@ -177,9 +177,7 @@ namespace Fennevo.Library.DataFeeder
 
             // Every code is plain letters, so the joined string is always a valid absolute
             // address.
-            Uri dataURL = new Uri(URL);
-
-            return dataURL;
+            return new Uri(URL);
         }
 
         //*********************** Data Download Function ************************

@@ -205,9 +205,7 @@ namespace Fennevo.Library.DataFeeder
 
             URL = URL + analysisCode;
 
-            Uri dataURL = new Uri(URL);
-
-            return dataURL;
+            return new Uri(URL);
         }
 
         /// <summary>
@@ -230,9 +228,7 @@ namespace Fennevo.Library.DataFeeder
             // example, ",1,2" becomes "1,2".
             URL = URL + columnIds.TrimStart(',');
 
-            Uri dataURL = new Uri(URL);
-
-            return dataURL;
+            return new Uri(URL);
         }
 
         public Uri GetQuotesBySignalURL(Analysis analysis, Signal signal)
@@ -377,9 +373,7 @@ namespace Fennevo.Library.DataFeeder
 
             URL = URL + analysisCode + "&s=" + signalCode;
 
-            Uri dataURL = new Uri(URL);
-
-            return dataURL;
+            return new Uri(URL);
         }
 
         /// <summary>
@@ -435,9 +429,7 @@ namespace Fennevo.Library.DataFeeder
             // The ticker is inserted as given, with no escaping. A null ticker adds nothing, so
             // the address ends in "t=&ty=...".
             URL = URL + Ticker + "&ty=" + chartTypeCode + "&ta=" + advancedFlag + "&p=" + timeFrameCode;
-            Uri dataURL = new Uri(URL);
-
-            return dataURL;
+            return new Uri(URL);
         }
 
         /// <summary>
@@ -483,9 +475,7 @@ namespace Fennevo.Library.DataFeeder
                 URL = @"http://www.finviz.com/maps/archive/3d/" + Date + @"/3d/3d.png";
             }
 
-            Uri dataURL = new Uri(URL);
-
-            return dataURL;
+            return new Uri(URL);
         }
 
         //*********************** Data Download Function ************************
