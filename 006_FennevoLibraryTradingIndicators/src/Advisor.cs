@@ -85,7 +85,7 @@ namespace Fennevo.Library.Trading.Indicators
 
                 // The buy switch runs first; the sell switch below overwrites with -1 when both
                 // fire on the same bar, so sell wins ties.
-                switch ((Definition.BuyCondition)buyingCond)
+                switch (buyingCond)
                 {
                     case Definition.BuyCondition.TrendGoUp:
                         //trend index is bigger than yesterday's
@@ -248,7 +248,7 @@ namespace Fennevo.Library.Trading.Indicators
 
                 // Runs after the buy switch on the same bar, so a matching sell replaces a buy set
                 // above.
-                switch ((Definition.SellCondition)sellingCond)
+                switch (sellingCond)
                 {
 
                     case Definition.SellCondition.TrendGoDown:
