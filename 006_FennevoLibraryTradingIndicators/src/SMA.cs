@@ -86,13 +86,13 @@ namespace Fennevo.Library.Trading.Indicators {
                 // 3 and closes 1, 2, 3 the first value is 2.
                 for (int i = 0; i <= this.Close.Count() - Period; i++) {
 
-                    decimal value = 0;
+                    decimal sum = 0;
 
                     for (int j = 0; j < Period; j++)
-                        value = value + this.Close[i + j];
+                        sum = sum + this.Close[i + j];
 
 
-                    MBand[i] = value / Period;
+                    MBand[i] = sum / Period;
 
                 }
 

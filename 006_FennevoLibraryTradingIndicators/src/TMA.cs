@@ -83,22 +83,22 @@ namespace Fennevo.Library.Trading.Indicators {
 
                 for (int i = 0; i <= this.Close.Count() - Period; i++) {
 
-                    decimal value = 0;
-                    decimal weight = 0;
+                    decimal weightedSum = 0;
+                    decimal weightSum = 0;
 
                     // The weights add up to Period*(Period+1)/2, for example 28 when Period is 7,
-                    // so weight is never zero while Period is at least 1.
+                    // so weightSum is never zero while Period is at least 1.
                     for (int j = 0; j < Period; j++) {
 
-                        decimal Weight = Period - j;
-                        weight = weight + Weight;
+                        decimal weight = Period - j;
+                        weightSum = weightSum + weight;
 
-                        value = value + (Weight * Close[i + j]);
+                        weightedSum = weightedSum + (weight * Close[i + j]);
 
                     }
 
                     // With Period 2 and closes 10 then 4, the result is (2*10 + 1*4)/3 = 8.
-                    MBand[i] = value / weight;
+                    MBand[i] = weightedSum / weightSum;
 
                 }
 
