@@ -165,26 +165,26 @@ namespace Fennevo.Plugin.Indicators
                 // stays 0.
                 for (int i = 0; i <= Close.Count() - period; i++)
                 {
-                    double temp = 0;
+                    double sum = 0;
                     for (int j = 0;j < period;j++)
                     {
-                        temp += dClose[i + j];
+                        sum += dClose[i + j];
                     }
                     // Example with period 3 and closes 10, 11, 12: avg[0] = 33 / 3 = 11.
-                    avg[i] = temp / period;
+                    avg[i] = sum / period;
                 }
-                double stemp = 0;
+                double diffsquares = 0;
                 for(int i = 0;i <= Close.Count() - period;i++)
                 {
                     // Sums the squared differences of the window's closes from its average.
-                    stemp = 0;
+                    diffsquares = 0;
                     for (int j = 0;j < period;j++)
                     {
-                        stemp += Math.Pow((Convert.ToDouble(Close[i + j])-avg[i]),2);
+                        diffsquares += Math.Pow((Convert.ToDouble(Close[i + j])-avg[i]),2);
                     }
                     // When Period is 1 the divisor is 0, which yields Infinity or NaN.
                     // Convert.ToDecimal then throws OverflowException.
-                    stdev[i] = Math.Sqrt(stemp/(period-1));
+                    stdev[i] = Math.Sqrt(diffsquares/(period-1));
                 }
                 for (int i = 0; i <= Close.Count() - period; i++)
                 {

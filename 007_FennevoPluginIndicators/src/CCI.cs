@@ -128,42 +128,42 @@ namespace Fennevo.Plugin.Indicators
                 UBand = new decimal[Close.Count()];
                 MBand = new decimal[Close.Count()];
                 LBand = new decimal[Close.Count()];
-                double[] avgClose = new double[Close.Count()];
+                double[] typical = new double[Close.Count()];
                 double[] avg = new double[Close.Count()];
-                double[] stdev = new double[Close.Count()];
+                double[] meanDev = new double[Close.Count()];
                 for (int i = 0; i < Close.Count(); i++)
                 {
                     // Example: with High 12, Low 8 and Close 10, the typical price is 30 / 3 = 10.
                     // The division is done in decimal before conversion to double.
-                    avgClose[i] = Convert.ToDouble((High[i] + Low[i] + Close[i]) / 3);
+                    typical[i] = Convert.ToDouble((High[i] + Low[i] + Close[i]) / 3);
                 }
                 // Forward window over i to i+period-1. The last Period - 1 slots of every output
                 // stay 0.
                 for (int i = 0; i <= Close.Count() - period; i++)
                 {
-                    double temp = 0;
+                    double sum = 0;
                     for (int j = 0; j < period; j++)
                     {
-                        temp += avgClose[i + j];
+                        sum += typical[i + j];
                     }
-                    avg[i] = temp / period;
+                    avg[i] = sum / period;
                 }
-                double stemp = 0;
+                double absdiffs = 0;
                 for (int i = 0; i <= Close.Count() - period; i++)
                 {
-                    // stdev holds the mean deviation: the average distance of the window's
+                    // meanDev holds the mean deviation: the average distance of the window's
                     // typical prices from their average.
-                    stemp = 0;
+                    absdiffs = 0;
                     for (int j = 0; j < period; j++)
                     {
-                        stemp += Math.Abs(avgClose[i + j] - avg[i]);
+                        absdiffs += Math.Abs(typical[i + j] - avg[i]);
                     }
-                    stdev[i] = stemp / period;
+                    meanDev[i] = absdiffs / period;
                 }
                 for (int i = 0; i <= Close.Count() - period; i++)
                 {
-                    // A flat window, where stdev is 0, would divide by zero, so its index stays 0.
-                    if (stdev[i] != 0) { MBand[i] = Convert.ToDecimal((avgClose[i] - avg[i]) / (0.015 * stdev[i])); }
+                    // A flat window, where meanDev is 0, would divide by zero, so its index stays 0.
+                    if (meanDev[i] != 0) { MBand[i] = Convert.ToDecimal((typical[i] - avg[i]) / (0.015 * meanDev[i])); }
                 }
 
             }

@@ -153,19 +153,19 @@ namespace Fennevo.Plugin.Indicators
                 // a null Close leaves MBand untouched.
                 for (int i = 0; i <= Close.Count() -period; i++)
                 {
-                    decimal temp = 0;
-                    decimal Div = 0;
+                    decimal dividend = 0;
+                    decimal divisor = 0;
                     for (int j = 0; j < period; j++)
                     {
                         // Worked in double and cast to decimal, so tiny weights lose precision.
                         // With period 3 and alpha 0.5 the weights are 1, 0.5 and 0.25.
-                        double a = Math.Pow(1 - alpha, j);
-                        Div += (decimal)a;
-                        temp += (decimal)a*Close[i + j];
+                        double weight = Math.Pow(1 - alpha, j);
+                        divisor += (decimal)weight;
+                        dividend += (decimal)weight*Close[i + j];
                     }
                     // Dividing by the sum of the weights keeps the result on the price scale. With
-                    // Period 0, Div is 0 and this throws.
-                    MBand[i] = temp/Div;
+                    // Period 0, divisor is 0 and this throws.
+                    MBand[i] = dividend/divisor;
                 }
             }
         }

@@ -151,13 +151,13 @@ namespace Fennevo.Plugin.Indicators
                 // slots stay 0, and when Period > Count nothing is computed.
                 for (int i = 0; i <= Close.Count() - period; i++)
                 {
-                    decimal temp = 0;
+                    decimal sum = 0;
                     for (int j = 0; j < period; j++)
                     {
-                        temp += Close[i+j];
+                        sum += Close[i+j];
                     }
                     // Example with period 3 and closes 10, 11, 12: MBand[0] = 11.
-                    MBand[i] = temp / period;
+                    MBand[i] = sum / period;
                 }
             }
         }

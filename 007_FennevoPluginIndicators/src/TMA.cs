@@ -139,7 +139,7 @@ namespace Fennevo.Plugin.Indicators
         }
 
         /// <summary>
-        /// A null Close leaves the earlier MBand unchanged. A Period of 0 makes Div 0 and throws
+        /// A null Close leaves the earlier MBand unchanged. A Period of 0 makes weightSum 0 and throws
         /// DivideByZeroException.
         /// </summary>
         public void Calculate()
@@ -150,18 +150,18 @@ namespace Fennevo.Plugin.Indicators
                 // Forward window over i to i+period-1. The last Period - 1 slots stay 0.
                 for (int i = 0; i<= Close.Count()-period; i++)
                 {
-                    decimal temp = 0;
-                    decimal Div = 0;
-                    decimal a = 0;
+                    decimal weightedSum = 0;
+                    decimal weightSum = 0;
+                    decimal weight = 0;
                     for (int j = 0;j < period;j++)
                     {
-                        // Example with period 3: the weights are 3, 2 and 1, with Div = 6.
-                        a = period - j;
-                        Div += a;
-                        temp += a * Close[i+j];
+                        // Example with period 3: the weights are 3, 2 and 1, with weightSum = 6.
+                        weight = period - j;
+                        weightSum += weight;
+                        weightedSum += weight * Close[i+j];
                     }
                     // With closes 10, 11 and 12 the result is (30 + 22 + 12) / 6, about 10.67.
-                    MBand[i] = temp / Div;
+                    MBand[i] = weightedSum / weightSum;
                 }
             }
         }
