@@ -154,30 +154,30 @@ namespace Fennevo.Plugin.Indicators
                 // Each window covers i to i+period-1. The trailing Period - 1 entries of K stay 0.
                 for (int i = 0; i <= Close.Count() - period; i++)
                 {
-                    decimal[] tempL = new decimal[period];
-                    decimal[] tempH = new decimal[period];
+                    decimal[] lowArray = new decimal[period];
+                    decimal[] highArray = new decimal[period];
                     for (int j = 0; j < period; j++)
                     {
-                        tempL[j] = Low[i + j];
-                        tempH[j] = High[i + j];
+                        lowArray[j] = Low[i + j];
+                        highArray[j] = High[i + j];
                     }
-                    decimal minTemp = tempL.Min();
-                    decimal maxTemp = tempH.Max();
+                    decimal lowest = lowArray.Min();
+                    decimal highest = highArray.Max();
                     // A flat window, where high equals low, would divide by zero, so K stays 0
                     // there. Example: min 10, max 20, close 15 gives 50.
-                    if (maxTemp != minTemp) { K[i] = 100 * (Close[i] - minTemp) / (maxTemp - minTemp); }
+                    if (highest != lowest) { K[i] = 100 * (Close[i] - lowest) / (highest - lowest); }
                     
                 }
                 // Forward 3-point average of K entries from full windows only, so the last
                 // Period + 1 slots of MBand stay 0.
                 for (int i = 0; i <= Close.Count() - period - 2; i++)
                 {
-                    decimal temp = 0;
+                    decimal sum = 0;
                     for (int j = 0; j < 3; j++)
                     {
-                        temp += K[i + j];
+                        sum += K[i + j];
                     }
-                    Kma[i] = temp / 3;
+                    Kma[i] = sum / 3;
                     MBand[i] = Kma[i];
                 }
 

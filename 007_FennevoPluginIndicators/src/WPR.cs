@@ -155,30 +155,30 @@ namespace Fennevo.Plugin.Indicators
                 // Each window covers i to i+period-1, so the last Period - 1 entries of R stay 0.
                 for (int i = 0;i<=Close.Count()-period;i++)
                 {
-                    decimal[] tempL = new decimal[period];
-                    decimal[] tempH = new decimal[period];
+                    decimal[] lowArray = new decimal[period];
+                    decimal[] highArray = new decimal[period];
                     for(int j = 0;j<period;j++)
                     {
-                        tempL[j] = Low[i + j];
-                        tempH[j] = High[i + j];
+                        lowArray[j] = Low[i + j];
+                        highArray[j] = High[i + j];
                     }
-                    decimal minTemp = tempL.Min();
-                    decimal maxTemp = tempH.Max();
+                    decimal lowest = lowArray.Min();
+                    decimal highest = highArray.Max();
                     // A flat window, where high equals low, would divide by zero. That R stays 0
                     // instead. Example: max 20, min 10, close 15 gives -100 * 5 / 10 = -50.
-                    if (maxTemp != minTemp) { R[i] = -100 * (maxTemp - Close[i]) / (maxTemp - minTemp); }
+                    if (highest != lowest) { R[i] = -100 * (highest - Close[i]) / (highest - lowest); }
                     
                 }
                 // A 3-point forward smoothing of R. The entries i+1 and i+2 are read too, so i
                 // stops where i+2 is the last filled R entry; the last Period + 1 slots stay 0.
                 for (int i = 0;i <= Close.Count()-period-2;i++)
                 {
-                    decimal temp = 0;
+                    decimal sum = 0;
                     for(int j = 0;j < 3;j++)
                     {
-                        temp += R[i + j];
+                        sum += R[i + j];
                     }
-                    Rma[i] = temp / 3;
+                    Rma[i] = sum / 3;
                     MBand[i] = Rma[i];
                 }
 
