@@ -146,7 +146,7 @@ namespace Fennevo.Plugin.Indicators
                 {
                     decimal plussum = 0;
                     decimal minussum = 0;
-                    decimal calc = 0;
+                    decimal rs = 0;
                     for (int j = 0; j < period; j++)
                     {
                         plussum += plusDM[i + j];
@@ -159,12 +159,12 @@ namespace Fennevo.Plugin.Indicators
                     // the index is 100.
                     if (minussum != 0)
                     {
-                        calc = plusDI[i] / minusDI[i];
+                        rs = plusDI[i] / minusDI[i];
                     }
-                    // ++calc forms 1 + RS before the division, giving 100 - 100 / (1 + RS). For
+                    // ++rs forms 1 + RS before the division, giving 100 - 100 / (1 + RS). For
                     // example, average gain 2 and average loss 1 give RS 2 and 100 - 100 / 3 ≈
                     // 66.67.
-                    rsbase[i] = minussum != 0 ? 100 - (100 / (++calc)) : 100;
+                    rsbase[i] = minussum != 0 ? 100 - (100 / (++rs)) : 100;
 
                     // UBand carries average gains, MBand the index value and LBand average losses,
                     // all aligned to the window start i.
