@@ -163,7 +163,7 @@ namespace Fennevo.Plugin.Interface
                     decimal uLevel, decimal mLevel, decimal lLevel,
                     int period)
         {
-            decimal[] signal = new decimal[price.Count()];;
+            decimal[] signal = new decimal[price.Count()];
 
             // With fewer prices than period, every entry stays 0.
             if (price.Count() < period) { return signal;}
